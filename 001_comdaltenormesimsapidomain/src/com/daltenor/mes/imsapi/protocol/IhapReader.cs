@@ -1,0 +1,378 @@
+using System;
+using System.IO;
+using System.Globalization;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Text;
+
+namespace com.daltenor.mes.imsapi.protocol
+{
+    /// <summary>
+    /// Decodes one reply message; each reader keeps its own reference tables, so a fresh instance
+    /// is needed per reply.
+    /// </summary>
+    internal sealed class IhapReader
+    {
+        private readonly Stream _stream;
+        private IhapProtocolMode _mode;
+        /// <summary>
+        /// Every decoded string, date, array and record is appended here in decode order, so object
+        /// back-references resolve by that index.
+        /// </summary>
+        private readonly List<object> _objectRefs = new List<object>();
+        /// <summary>
+        /// Strings also get their own table, indexed separately by the string-reference codes 40 to
+        /// 42.
+        /// </summary>
+        private readonly List<string> _stringRefs = new List<string>();
+
+        public IhapReader(Stream stream) => _stream = stream;
+
+        public object ReadReply()
+        {
+            // Byte 105 opens every message, matching what IhapWriter.WriteCall emits.
+            if (ReadRawByte() != 105)
+                throw new IhapCommunicationException("Invalid IHAP protocol identifier.");
+            int version = ReadRawByte();
+            if (version != 1 && version != 0x11)
+                throw new IhapCommunicationException("Unsupported IHAP protocol version " + version + ".");
+            // The version byte doubles as the protocol mode, so it decides later whether records
+            // carry a class hash or a field count.
+            _mode = (IhapProtocolMode)(byte)version;
+            int replyType = ReadRawByte();
+            if (replyType == 2)
+                return ReadObject();
+            if (replyType == 3)
+            {
+                int code = ReadInt();
+                string message = ReadString();
+                // Whatever follows the fault text is consumed and discarded; any failure there is
+                // swallowed so the remote fault is still the exception raised.
+                try { ReadObject(); } catch { }
+                throw new IhapRemoteException(code, message);
+            }
+            throw new IhapCommunicationException("Unexpected IHAP reply type " + replyType + ".");
+        }
+
+        public object ReadObject()
+        {
+            // Type codes share one byte range with the compact int, long, string and byte-array
+            // forms, so the order of these checks follows those ranges.
+            int c = ReadRawByte();
+            if (c == 0) return null;
+            if (c == 1) return false;
+            if (c == 2) return true;
+            if (c == 3) return (byte)ReadRawByte();
+            if (c == 4) return (char)ReadRawUInt16();
+            if (IsIntCode(c)) return ReadIntAfterCode(c);
+            if (IsLongCode(c)) return ReadLongAfterCode(c);
+            if (c == 17) return (short)ReadRawUInt16();
+            if (IsFloatCode(c)) return ReadFloatAfterCode(c);
+            if (IsDoubleCode(c)) return ReadDoubleAfterCode(c);
+            if (IsReferenceCode(c)) return ReadReferenceAfterCode(c);
+            if (IsStringCode(c)) return ReadStringAfterCode(c);
+            if (c == 24)
+            {
+                long millis = ReadRawInt64();
+                // Dates travel as signed milliseconds since the Unix epoch in UTC, so a value of 0
+                // decodes to 1970-01-01 00:00 UTC.
+                DateTime d = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(millis);
+                // A date takes an object-reference slot just as the writer assigns one, keeping
+                // both tables aligned.
+                _objectRefs.Add(d);
+                return d;
+            }
+            if (IsArrayCode(c)) return ReadArrayAfterCode(c);
+            if (c == 20) return ReadComplexObject();
+            throw new IhapCommunicationException("Unsupported IHAP type code " + c + ".");
+        }
+
+        public int ReadInt()
+        {
+            int c = ReadRawByte();
+            return ReadIntAfterCode(c);
+        }
+
+        private int ReadIntAfterCode(int c)
+        {
+            // Single-byte ints cover -16..47 with a bias of 0x60, e.g. 0x60 is 0 and 0x50 is -16.
+            if (c >= 0x50 && c <= 0x8f) return c - 0x60;
+            // Two-byte form: the low nibble of the code holds the top 4 of 12 signed bits, e.g.
+            // 0x97 0xFF gives -1 and 0x9F 0xFF gives 2047.
+            if (c >= 0x90 && c <= 0x9f) return SignExtend(((c - 0x98) << 8) + ReadRawByte(), 12);
+            // Three-byte form carries 20 signed bits, range -262144..262143.
+            if (c >= 0xa0 && c <= 0xa7) return SignExtend(((c - 0xa4) << 16) + (ReadRawByte() << 8) + ReadRawByte(), 20);
+            if (c == 14) return ReadRawInt32();
+            throw new IhapCommunicationException("Expected int, found IHAP code " + c + ".");
+        }
+
+        public long ReadLong()
+        {
+            int c = ReadRawByte();
+            return ReadLongAfterCode(c);
+        }
+
+        private long ReadLongAfterCode(int c)
+        {
+            // Single-byte longs cover -8..15 with a bias of 0xb0.
+            if (c >= 0xa8 && c <= 0xbf) return c - 0xb0;
+            if (c >= 0xc0 && c <= 0xcf) return SignExtend(((c - 0xc8) << 8) + ReadRawByte(), 12);
+            if (c >= 0xd0 && c <= 0xd7) return SignExtend(((c - 0xd4) << 16) + (ReadRawByte() << 8) + ReadRawByte(), 20);
+            if (c == 15) return ReadRawInt32();
+            if (c == 16) return ReadRawInt64();
+            throw new IhapCommunicationException("Expected long, found IHAP code " + c + ".");
+        }
+
+        /// <summary>
+        /// Shifts the value's top bit into bit 31 and back arithmetically, e.g. 0xFFF with 12 bits
+        /// becomes -1.
+        /// </summary>
+        private static int SignExtend(int value, int bits) { int s = 32 - bits; return (value << s) >> s; }
+        private bool IsIntCode(int c) => c == 14 || (c >= 0x50 && c <= 0xa7);
+        private bool IsLongCode(int c) => c == 15 || c == 16 || (c >= 0xa8 && c <= 0xd7);
+
+        private bool IsFloatCode(int c) => c == 11 || c == 12 || c == 13;
+
+        private float ReadFloatAfterCode(int c)
+        {
+            if (c == 11) return (sbyte)ReadRawByte();
+            if (c == 12) return (short)ReadRawUInt16();
+            // Four-byte floats are big-endian on the wire, hence the reversal on little-endian
+            // hosts.
+            if (c == 13) { byte[] b = ReadExact(4); if (BitConverter.IsLittleEndian) Array.Reverse(b); return BitConverter.ToSingle(b, 0); }
+            throw new IhapCommunicationException("Expected float.");
+        }
+
+        private bool IsDoubleCode(int c) => c >= 5 && c <= 10;
+
+        private double ReadDoubleAfterCode(int c)
+        {
+            // Codes 5 and 6 carry no payload; 7 and 8 hold small whole numbers, 9 a float, 10 a
+            // full double.
+            if (c == 5) return 0d;
+            if (c == 6) return 1d;
+            if (c == 7) return (sbyte)ReadRawByte();
+            if (c == 8) return (short)ReadRawUInt16();
+            if (c == 9) { byte[] b = ReadExact(4); if (BitConverter.IsLittleEndian) Array.Reverse(b); return BitConverter.ToSingle(b, 0); }
+            if (c == 10) { byte[] b = ReadExact(8); if (BitConverter.IsLittleEndian) Array.Reverse(b); return BitConverter.ToDouble(b, 0); }
+            throw new IhapCommunicationException("Expected double.");
+        }
+
+        public string ReadString() => ReadStringAfterCode(ReadRawByte());
+        private bool IsStringCode(int c) => c == 0 || c == 18 || c == 19 || (c >= 216 && c <= 255);
+
+        private string ReadStringAfterCode(int c)
+        {
+            if (c == 0) return null;
+            // A string field may hold a back-reference instead of inline text; codes 37 to 39
+            // index the object table, 40 to 42 the string table.
+            if (c == 37 || c == 38 || c == 39)
+            {
+                return (string)ReadReferenceAfterCode(c);
+            }
+            if (c == 40 || c == 41 || c == 42)
+                return (string)ReadReferenceAfterCode(c);
+            StringBuilder sb = new StringBuilder();
+            int current = c;
+            while (true)
+            {
+                int count;
+                bool terminal;
+                // Lengths count code points, not bytes; 216..255 encode 0..39 inline, 19 carries a
+                // 16-bit count, and 18 marks a full 65535-point chunk that more chunks follow.
+                if (current >= 216 && current <= 255) { count = current - 216; terminal = true; }
+                else if (current == 19) { count = ReadRawUInt16(); terminal = true; }
+                else if (current == 18) { count = 0xffff; terminal = false; }
+                else throw new IhapCommunicationException("Expected string, found IHAP code " + current + ".");
+                sb.Append(ReadUtf8CodePoints(count));
+                if (terminal) break;
+                current = ReadRawByte();
+            }
+            // Only the joined string is registered, once in each table, matching the single
+            // registration on the writer side.
+            string s = sb.ToString(); _objectRefs.Add(s); _stringRefs.Add(s); return s;
+        }
+
+        /// <summary>
+        /// Reads count code points, each 1 to 4 UTF-8 bytes; four-byte points become a surrogate
+        /// pair in the result.
+        /// </summary>
+        private string ReadUtf8CodePoints(int count)
+        {
+            StringBuilder sb = new StringBuilder();
+            for (int i = 0; i < count; i++)
+            {
+                int b = ReadRawByte(); int cp;
+                if ((b & 0x80) == 0) cp = b;
+                else if ((b & 0xe0) == 0xc0) cp = ((b & 0x1f) << 6) | (ReadRawByte() & 0x3f);
+                else if ((b & 0xf0) == 0xe0) cp = ((b & 0x0f) << 12) | ((ReadRawByte() & 0x3f) << 6) | (ReadRawByte() & 0x3f);
+                else if ((b & 0xf8) == 0xf0) cp = ((b & 0x07) << 18) | ((ReadRawByte() & 0x3f) << 12) | ((ReadRawByte() & 0x3f) << 6) | (ReadRawByte() & 0x3f);
+                else throw new IhapCommunicationException("Invalid UTF-8 in IHAP string.");
+                sb.Append(char.ConvertFromUtf32(cp));
+            }
+            return sb.ToString();
+        }
+
+        private bool IsReferenceCode(int c) => c >= 37 && c <= 42;
+        private object ReadReferenceAfterCode(int c)
+        {
+            int n;
+            // The width of the index follows the code: one byte, two bytes, or four bytes.
+            if (c == 37 || c == 40) n = ReadRawByte();
+            else if (c == 38 || c == 41) n = ReadRawUInt16();
+            else n = ReadRawInt32();
+            if (c >= 40)
+            {
+                if (n < 0 || n >= _stringRefs.Count) throw new IhapCommunicationException("Invalid IHAP string reference.");
+                return _stringRefs[n];
+            }
+            if (n < 0 || n >= _objectRefs.Count) throw new IhapCommunicationException("Invalid IHAP object reference.");
+            return _objectRefs[n];
+        }
+
+        private bool IsArrayCode(int c) => (c >= 26 && c <= 36) || (c >= 64 && c <= 79);
+        private object ReadArrayAfterCode(int c)
+        {
+            // Byte arrays use their own chunked codes, 64..79 for 0..15 bytes inline.
+            if (c == 27 || c == 28 || c >= 64 && c <= 79)
+                return ReadByteArrayAfterCode(c);
+            // A char array travels as a string, so the string itself takes a reference slot before
+            // the array does.
+            if (c == 29) { string text = ReadString(); char[] chars = text == null ? null : text.ToCharArray(); if (chars != null) _objectRefs.Add(chars); return chars; }
+            int length = ReadArrayLength();
+            // Each typed array is registered before its elements are read, so an element can refer
+            // back to the array that contains it.
+            if (c == 26) { bool[] a = new bool[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = (bool)ReadObject(); return a; }
+            if (c == 30) { double[] a = new double[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = (double)ReadObject(); return a; }
+            if (c == 31) { float[] a = new float[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = (float)ReadObject(); return a; }
+            if (c == 32) { int[] a = new int[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = Convert.ToInt32(ReadObject()); return a; }
+            if (c == 33) { long[] a = new long[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = Convert.ToInt64(ReadObject()); return a; }
+            if (c == 34) { short[] a = new short[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = Convert.ToInt16(ReadObject()); return a; }
+            if (c == 35) { string[] a = new string[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = ReadString(); return a; }
+            if (c == 36)
+            {
+                // The element type comes from the array's wire name, and for names not mapped to
+                // an array type the elements are held as object.
+                Type elementType = WireRegistry.ResolveWireType(ReadString());
+                Type runtimeElementType = elementType.IsArray ? elementType.GetElementType() : typeof(object);
+                Array a = Array.CreateInstance(runtimeElementType, length);
+                _objectRefs.Add(a);
+                for (int i = 0; i < length; i++) a.SetValue(Coerce(ReadObject(), runtimeElementType), i);
+                return a;
+            }
+            throw new IhapCommunicationException("Unsupported array code " + c + ".");
+        }
+
+        private int ReadArrayLength()
+        {
+            int length = ReadInt();
+            // On seekable input a length beyond the remaining bytes is rejected before allocating,
+            // since every element needs at least one byte.
+            if (length < 0 || (_stream.CanSeek && length > _stream.Length - _stream.Position))
+                throw new IhapCommunicationException("Invalid IHAP array length " + length + ".");
+            return length;
+        }
+
+        private byte[] ReadByteArrayAfterCode(int first)
+        {
+            using (MemoryStream ms = new MemoryStream())
+            {
+                int current = first;
+                while (true)
+                {
+                    int length; bool terminal;
+                    // Same chunk scheme as strings: 27 is a full 65535-byte chunk followed by
+                    // more, 28 carries a 16-bit length and ends the array.
+                    if (current >= 64 && current <= 79) { length = current - 64; terminal = true; }
+                    else if (current == 28) { length = ReadRawUInt16(); terminal = true; }
+                    else if (current == 27) { length = 0xffff; terminal = false; }
+                    else throw new IhapCommunicationException("Invalid byte-array code.");
+                    byte[] chunk = ReadExact(length); ms.Write(chunk, 0, chunk.Length);
+                    if (terminal) break;
+                    current = ReadRawByte();
+                }
+                // Registered only after all chunks are read, once for the whole array.
+                byte[] result = ms.ToArray(); _objectRefs.Add(result); return result;
+            }
+        }
+
+        private object ReadComplexObject()
+        {
+            string wireName = ReadString();
+            WireTypeInfo info = WireRegistry.ForName(wireName);
+            long hash = 0; int fieldCount = -1;
+            // Hash mode sends a class hash and fields in a fixed order; field mode sends a count
+            // followed by named fields.
+            if (_mode == IhapProtocolMode.BinaryHash) hash = ReadLong(); else fieldCount = ReadInt();
+            if (info == null)
+            {
+                // Without a field list, hash-mode data cannot be parsed, so an unknown class is
+                // fatal there.
+                if (_mode == IhapProtocolMode.BinaryHash) throw new IhapCommunicationException("Unknown BINARY_HASH class " + wireName + ".");
+                // In field mode an unknown class still decodes, as a name-to-value map.
+                Dictionary<string, object> map = new Dictionary<string, object>(StringComparer.Ordinal);
+                _objectRefs.Add(map);
+                for (int i = 0; i < fieldCount; i++) { string key = ReadString(); map[key] = ReadObject(); }
+                return map;
+            }
+            if (_mode == IhapProtocolMode.BinaryHash && hash != info.ClassHash) throw new IhapCommunicationException("Class hash mismatch for " + wireName + ": server=" + hash + ", client=" + info.ClassHash + ".");
+            object value = Activator.CreateInstance(info.ClrType);
+            // Registered before the fields are read so that cyclic references resolve to this
+            // instance.
+            _objectRefs.Add(value);
+            if (_mode == IhapProtocolMode.BinaryHash)
+            {
+                // Relies on info.Fields being in the same order the server writes them; the
+                // matching class hash is the only check of that.
+                foreach (WireFieldInfo fi in info.Fields) fi.Field.SetValue(value, Coerce(ReadByWireType(fi.WireType), fi.Field.FieldType));
+            }
+            else
+            {
+                Dictionary<string, WireFieldInfo> byName = new Dictionary<string, WireFieldInfo>(StringComparer.Ordinal);
+                // Keys are the field name plus its distance, so equally named fields at different
+                // depths stay apart.
+                foreach (WireFieldInfo fi in info.Fields) byName[fi.Key] = fi;
+                for (int i = 0; i < fieldCount; i++)
+                {
+                    string key = ReadString();
+                    WireFieldInfo fi;
+                    if (byName.TryGetValue(key, out fi)) fi.Field.SetValue(value, Coerce(ReadByWireType(fi.WireType), fi.Field.FieldType));
+                    else ReadObject();
+                }
+            }
+            return value;
+        }
+        private object ReadByWireType(string wt)
+        {
+            return ReadObject();
+        }
+        private static object Coerce(object value, Type t)
+        {
+            if (value == null) return null;
+            // Values already of the target type pass through unchanged; arrays are converted
+            // element by element; anything else goes through Convert.ChangeType, which throws if
+            // no conversion exists.
+            if (t.IsInstanceOfType(value)) return value;
+            if (t.IsArray && value is Array)
+            {
+                Array arr = (Array)value; Type et = t.GetElementType(); Array converted = Array.CreateInstance(et, arr.Length);
+                for (int i = 0; i < arr.Length; i++) converted.SetValue(Coerce(arr.GetValue(i), et), i);
+                return converted;
+            }
+            return Convert.ChangeType(value, t, CultureInfo.InvariantCulture);
+        }
+
+        private int ReadRawByte() { int b = _stream.ReadByte(); if (b < 0) throw new EndOfStreamException(); return b; }
+        /// <summary>
+        /// Multi-byte integers on the wire are big-endian.
+        /// </summary>
+        private ushort ReadRawUInt16() { return (ushort)((ReadRawByte() << 8) | ReadRawByte()); }
+        private int ReadRawInt32() { return (ReadRawByte() << 24) | (ReadRawByte() << 16) | (ReadRawByte() << 8) | ReadRawByte(); }
+        private long ReadRawInt64() { ulong v = 0; for (int i = 0; i < 8; i++) v = (v << 8) | (byte)ReadRawByte(); return unchecked((long)v); }
+        /// <summary>
+        /// Stream.Read may return fewer bytes than asked, so it loops until n bytes arrive and
+        /// fails on early end of stream.
+        /// </summary>
+        private byte[] ReadExact(int n) { byte[] b = new byte[n]; int off = 0; while (off < n) { int r = _stream.Read(b, off, n - off); if (r <= 0) throw new EndOfStreamException(); off += r; } return b; }
+    }
+}

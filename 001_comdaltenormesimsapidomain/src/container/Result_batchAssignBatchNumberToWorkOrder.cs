@@ -1,0 +1,12 @@
+namespace com.daltenor.mes.imsapi.domain.container
+{
+	/// <summary>
+	/// Carries only the return code of the call.
+	/// </summary>
+	public class Result_batchAssignBatchNumberToWorkOrder
+	{
+		public int return_value;
+
+		public Result_batchAssignBatchNumberToWorkOrder() {}
+	}
+}

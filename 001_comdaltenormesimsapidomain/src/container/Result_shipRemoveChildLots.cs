@@ -1,0 +1,17 @@
+namespace com.daltenor.mes.imsapi.domain.container {
+	
+	/// <summary> SOP/SSOPs:
+	///  - iMS50130052 - 1.4.1
+	///  - iMS50230002 - 1.3.1
+	/// 
+	/// </summary>
+	/// <since> 10.5
+	/// </since>
+	public class Result_shipRemoveChildLots {
+		/// <summary> The return value of the server function.</summary>
+		public int return_value;
+		/// <summary> Requested result values.</summary>
+		public ResultData[] resultArray;
+		
+	}
+}

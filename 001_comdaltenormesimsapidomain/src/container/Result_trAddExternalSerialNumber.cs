@@ -1,0 +1,19 @@
+namespace com.daltenor.mes.imsapi.domain.container {
+	
+	/// <summary> SOP/SSOPs:
+	///  - iMS50130040 - 1.6.6
+	///  - iMS50130050 - 1.6.4
+	/// 
+	/// </summary>
+	/// <since> 6.1
+	/// </since>
+	public class Result_trAddExternalSerialNumber {
+		/// <summary> The return value of the server function.</summary>
+		public int return_value;
+		/// <summary> Result with the results of the work orders.</summary>
+		public string[] workOrderResultValues;
+		/// <summary> Result with the results of the serial number values.</summary>
+		public string[] serialNumberResultValues;
+		
+	}
+}

@@ -1,0 +1,16 @@
+namespace com.daltenor.mes.imsapi.domain.container {
+	
+	/// <summary> SOP/SSOPs:
+	///  - iMS50130040 - 1.6.8
+	/// 
+	/// </summary>
+	/// <since> 9.2
+	/// </since>
+	public class Result_trAssignSerialnumberToOrderCluster {
+		/// <summary> The return value of the server function.</summary>
+		public int return_value;
+		/// <summary> orderClusterSerialnumberAssignResultValues</summary>
+		public string[] orderClusterSerialnumberAssignResultValues;
+		
+	}
+}

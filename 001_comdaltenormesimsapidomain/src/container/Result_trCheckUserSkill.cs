@@ -1,0 +1,15 @@
+namespace com.daltenor.mes.imsapi.domain.container {
+
+    /// <summary> SOP/SSOPs:
+    ///  - iMS50130040 - 1.15
+    ///  - iMS50130050 - 1.1
+    ///
+    /// </summary>
+    /// <since> 6.1
+    /// </since>
+    public class Result_trCheckUserSkill
+    {
+        /// <summary> The return value of the server function.</summary>
+        public int return_value;
+    }
+}

@@ -1,0 +1,17 @@
+namespace com.daltenor.mes.imsapi.domain.container {
+	
+	/// <summary> SOP/SSOPs:
+	///  - iMS50130040 - 1.6.4
+	///  - iMS5037 - 1.3.11
+	/// 
+	/// </summary>
+	/// <since> 6.1
+	/// </since>
+	public class Result_trGetPools {
+		/// <summary> The return value of the server function.</summary>
+		public int return_value;
+		/// <summary> Result with the results of the serial number pool result values.</summary>
+		public string[] serialNumberPoolResultValues;
+		
+	}
+}

@@ -1,0 +1,16 @@
+namespace com.daltenor.mes.imsapi.domain.container {
+	
+	/// <summary> SOP/SSOPs:
+	///  - iMS5037 - 1.3.23
+	/// 
+	/// </summary>
+	/// <since> 9.2
+	/// </since>
+	public class Result_trGetResultDataForSerialNumber {
+		/// <summary> The return value of the server function.</summary>
+		public int return_value;
+		/// <summary> Result with the results of the data values.</summary>
+		public string[] resultDataValues;
+		
+	}
+}

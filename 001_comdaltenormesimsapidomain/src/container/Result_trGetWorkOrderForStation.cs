@@ -1,0 +1,16 @@
+namespace com.daltenor.mes.imsapi.domain.container {
+	
+	/// <summary> SOP/SSOPs:
+	///  - iMS50130040 - 1.10
+	/// 
+	/// </summary>
+	/// <since> 6.1
+	/// </since>
+	public class Result_trGetWorkOrderForStation {
+		/// <summary> The return value of the server function.</summary>
+		public int return_value;
+		/// <summary> Result with the results of the workorder values.</summary>
+		public string[] workorderResultValues;
+		
+	}
+}

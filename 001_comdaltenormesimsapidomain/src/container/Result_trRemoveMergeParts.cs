@@ -1,0 +1,14 @@
+namespace com.daltenor.mes.imsapi.domain.container {
+
+    /// <summary> SOP/SSOPs:
+    ///  - iMS5037 - 1.7.1
+    ///
+    /// </summary>
+    /// <since> 8.1
+    /// </since>
+    public class Result_trRemoveMergeParts
+    {
+        /// <summary> The return value of the server function.</summary>
+        public int return_value;
+    }
+}
