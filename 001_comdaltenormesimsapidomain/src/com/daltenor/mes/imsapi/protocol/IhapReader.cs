@@ -54,6 +54,27 @@ namespace com.daltenor.mes.imsapi.protocol
             throw new IhapCommunicationException("Unexpected IHAP reply type " + replyType + ".");
         }
 
+        /// <summary>
+        /// Decodes a call message as IhapWriter.WriteCall writes it, for the serving side; the mode
+        /// is the one the call came in.
+        /// </summary>
+        public object[] ReadCall(out string wireMethodName, out IhapProtocolMode mode)
+        {
+            if (ReadRawByte() != 105)
+                throw new IhapCommunicationException("Invalid IHAP protocol identifier.");
+            int version = ReadRawByte();
+            if (version != 1 && version != 0x11)
+                throw new IhapCommunicationException("Unsupported IHAP protocol version " + version + ".");
+            _mode = mode = (IhapProtocolMode)(byte)version;
+            int type = ReadRawByte();
+            if (type != 1)
+                throw new IhapCommunicationException("Unexpected IHAP message type " + type + ".");
+            wireMethodName = ReadString();
+            object[] args = new object[ReadInt()];
+            for (int i = 0; i < args.Length; i++) args[i] = ReadObject();
+            return args;
+        }
+
         public object ReadObject()
         {
             // Type codes share one byte range with the compact int, long, string and byte-array

@@ -124,10 +124,12 @@ namespace com.daltenor.mes.imsapi.protocol
         public void WriteString(string s)
         {
             if (s == null) { WriteRawByte(0); return; }
-            // Both tables get an entry for every new string, matching the reader, which appends
-            // each decoded string to both lists.
-            if (WriteObjectReference(s)) return;
+            // Both tables get an entry for every string written inline, matching the reader, which
+            // appends each decoded string to both lists and takes no slot for a reference.
+            int existing;
+            if (_objectRefs.TryGetValue(s, out existing)) { WriteReference(existing, false); return; }
             if (WriteStringReference(s)) return;
+            _objectRefs[s] = _objectRefs.Count;
             int processed = 0;
             bool last;
             do

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Text;
 
 namespace com.daltenor.mes.imsapi.protocol
 {
@@ -15,5 +17,115 @@ namespace com.daltenor.mes.imsapi.protocol
 		/// culture-independent.
 		/// </summary>
 		private static readonly Dictionary<string, WireTypeInfo> ByName = new Dictionary<string, WireTypeInfo>(StringComparer.Ordinal);
+		private const string ContainerNamespace = "com.daltenor.mes.imsapi.domain.container";
+
+		/// <summary>
+		/// Every class of the container namespace is a wire type under its full name.
+		/// </summary>
+		static WireRegistry()
+		{
+			foreach (Type t in typeof(WireRegistry).Assembly.GetTypes())
+			{
+				if (t.Namespace != ContainerNamespace || !t.IsClass || t.IsAbstract || t.IsGenericTypeDefinition || t.IsNested) continue;
+				WireTypeInfo info = Describe(t);
+				ByType[t] = info;
+				ByName[info.JavaName] = info;
+			}
+		}
+
+		public static WireTypeInfo ForType(Type type)
+		{
+			WireTypeInfo info;
+			return type != null && ByType.TryGetValue(type, out info) ? info : null;
+		}
+
+		public static WireTypeInfo ForName(string javaName)
+		{
+			WireTypeInfo info;
+			return javaName != null && ByName.TryGetValue(javaName, out info) ? info : null;
+		}
+
+		/// <summary>
+		/// The wire name of a type: "string", "int", ... for primitives, the Java name of a wire
+		/// type, and "[" + the element's name for an array, e.g. "[string".
+		/// </summary>
+		public static string JavaNameForType(Type type)
+		{
+			if (type.IsArray) return "[" + JavaNameForType(type.GetElementType());
+			if (type == typeof(string)) return "string";
+			if (type == typeof(int)) return "int";
+			if (type == typeof(long)) return "long";
+			if (type == typeof(bool)) return "bool";
+			if (type == typeof(double)) return "double";
+			if (type == typeof(float)) return "float";
+			if (type == typeof(short)) return "short";
+			if (type == typeof(byte)) return "byte";
+			if (type == typeof(char)) return "char";
+			WireTypeInfo info = ForType(type);
+			return info != null ? info.JavaName : type.FullName;
+		}
+
+		/// <summary>
+		/// The array type named by an array wire name; a name that maps to no array type gives
+		/// typeof(object).
+		/// </summary>
+		public static Type ResolveWireType(string wireName)
+		{
+			Type t = wireName == null ? null : TypeForName(wireName);
+			return t ?? typeof(object);
+		}
+
+		private static Type TypeForName(string wireName)
+		{
+			if (wireName.StartsWith("[", StringComparison.Ordinal))
+			{
+				Type element = TypeForName(wireName.Substring(1));
+				return element == null ? null : element.MakeArrayType();
+			}
+			switch (wireName)
+			{
+				case "string": return typeof(string);
+				case "int": return typeof(int);
+				case "long": return typeof(long);
+				case "bool": return typeof(bool);
+				case "double": return typeof(double);
+				case "float": return typeof(float);
+				case "short": return typeof(short);
+				case "byte": return typeof(byte);
+				case "char": return typeof(char);
+			}
+			WireTypeInfo info = ForName(wireName);
+			return info == null ? null : info.ClrType;
+		}
+
+		/// <summary>
+		/// Public instance fields in declaration order; the distance is the depth of the declaring
+		/// class below the type itself.
+		/// </summary>
+		private static WireTypeInfo Describe(Type t)
+		{
+			List<WireFieldInfo> fields = new List<WireFieldInfo>();
+			int depth = 0;
+			for (Type c = t; c != null && c != typeof(object); c = c.BaseType, depth++)
+			{
+				FieldInfo[] declared = c.GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+				Array.Sort(declared, (a, b) => a.MetadataToken.CompareTo(b.MetadataToken));
+				foreach (FieldInfo f in declared) fields.Add(new WireFieldInfo(t, f.Name, JavaNameForType(f.FieldType), depth));
+			}
+			return new WireTypeInfo(t, t.FullName, ClassHash(t.FullName, fields), fields.ToArray());
+		}
+
+		/// <summary>
+		/// 64-bit FNV-1a over the UTF-8 bytes of the Java name and each field name in order, so
+		/// every process that holds the same class derives the same value.
+		/// </summary>
+		private static long ClassHash(string javaName, List<WireFieldInfo> fields)
+		{
+			StringBuilder sb = new StringBuilder(javaName);
+			foreach (WireFieldInfo f in fields) sb.Append('\0').Append(f.Key);
+			ulong h = 14695981039346656037UL;
+			foreach (byte b in Encoding.UTF8.GetBytes(sb.ToString())) { h ^= b; h *= 1099511628211UL; }
+			return unchecked((long)h);
+		}
 	}
 }

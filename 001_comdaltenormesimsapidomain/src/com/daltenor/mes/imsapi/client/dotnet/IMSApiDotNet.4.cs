@@ -11,7 +11,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
     /// turned into IMSAPI_REMOTE_SERVER_CALL_FAILED. Otherwise it returns the server's own
     /// return_value. No exception ever reaches the caller.
     /// </summary>
-    public class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
+    public partial class IMSApiDotNet : IMSApiDotNetBase, IIMSApiDotNet
     {
 
         /// <summary>

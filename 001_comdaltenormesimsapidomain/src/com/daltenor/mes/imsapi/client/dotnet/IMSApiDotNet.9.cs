@@ -1,5 +1,4 @@
 using com.daltenor.mes.imsapi.domain.container;
-using com.daltenor.mes.imsapi.domain.query;
 using System;
 
 namespace com.daltenor.mes.imsapi.client.dotnet

@@ -137,7 +137,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             {
                 // The password is passed through as given; the doc comment expects it to be
                 // encrypted already, and this wrapper does not transform it.
-                Result_plain result = service.adviceConfirmAdvice(sessionContext, stationNumber,
+                Result_adviceConfirmAdvice result = service.adviceConfirmAdvice(sessionContext, stationNumber,
                         userName, password, adviceId, confirmationStatus, adviceEditTextArray);
                 // This call has no output data, so only the server status is returned.
                 return result.return_value;
@@ -185,7 +185,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             {
                 // uniquenessType is a short code such as OIN, OT, GO or GA and is sent as text; a
                 // code the server does not know is reported by the server's return value.
-                Result_plain result = service.attribCreateAttribute(sessionContext, stationNumber,
+                Result_attribCreateAttribute result = service.attribCreateAttribute(sessionContext, stationNumber,
                         objectType, attributeCode, attributeDesc, uniquenessType);
                 // Passed through as the server returned it.
                 return result.return_value;
@@ -378,7 +378,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             {
                 // attributeValueKey narrows the removal to one value of the code; it is passed
                 // through as given, including null.
-                Result_plain result = service.attribRemoveAttributeValue(sessionContext, stationNumber,
+                Result_attribRemoveAttributeValue result = service.attribRemoveAttributeValue(sessionContext, stationNumber,
                         objectType, objectNumber, objectDetail, attributeCode, attributeValueKey);
                 // Per the doc comment, removing a code that was never uploaded still gives the OK
                 // code, so success does not prove anything was removed.
@@ -712,7 +712,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             try
             {
                 // Has no output data; only the status comes back.
-                Result_plain result = service.attribEditAttributeClassState(sessionContext, stationNumber, attributeClassData);
+                Result_attribEditAttributeClassState result = service.attribEditAttributeClassState(sessionContext, stationNumber, attributeClassData);
                 return result.return_value;
             }
             catch
@@ -969,7 +969,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             try
             {
                 // Only the filter is sent; the server works out what to insert from it.
-                Result_plain result = service.attribCreateAttributeCodeByCatalog(sessionContext, stationNumber, attributeCodeFilter);
+                Result_attribCreateAttributeCodeByCatalog result = service.attribCreateAttributeCodeByCatalog(sessionContext, stationNumber, attributeCodeFilter);
                 // The status only.
                 return result.return_value;
             }
@@ -1122,7 +1122,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             {
                 // attributeCacheData is sent as a raw XML string; this wrapper does not parse or
                 // check it.
-                Result_plain result = service.attribUploadAttributeCacheData(sessionContext, stationNumber,
+                Result_attribUploadAttributeCacheData result = service.attribUploadAttributeCacheData(sessionContext, stationNumber,
                         objectType, objectNumber, objectDetail, attributeCacheData);
                 // The status only.
                 return result.return_value;
@@ -1168,7 +1168,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             {
                 // quantity is a double and activateWorkOrder is 1 or 0 per the doc comment;
                 // neither is checked here.
-                Result_plain result = service.batchAssignBatchNumberToWorkOrder(sessionContext, stationNumber,
+                Result_batchAssignBatchNumberToWorkOrder result = service.batchAssignBatchNumberToWorkOrder(sessionContext, stationNumber,
                         workOrderNumber, partNumber, bomVersion, bomIndex, bomVersionErp, processLayer,
                         batchNumber, quantity, activateWorkOrder);
                 // The server status.
@@ -1205,7 +1205,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             {
                 // registerDate is forwarded as a long without conversion, so the caller supplies
                 // it in the server's expected unit.
-                Result_plain result = service.batchRegisterBatch(sessionContext, stationNumber,
+                Result_batchRegisterBatch result = service.batchRegisterBatch(sessionContext, stationNumber,
                         batchNumber, processLayer, ignoreBatchComplete, registerDate);
                 // The server status.
                 return result.return_value;
@@ -1241,7 +1241,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             try
             {
                 // unregisterDate is UNIX time per the doc comment and is forwarded unchanged.
-                Result_plain result = service.batchUnregisterBatch(sessionContext, stationNumber,
+                Result_batchUnregisterBatch result = service.batchUnregisterBatch(sessionContext, stationNumber,
                         batchNumber, processLayer, batchTotalQuantity, batchComplete, unregisterDate);
                 // The server status.
                 return result.return_value;
@@ -1329,7 +1329,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             {
                 // Unlike the split call, the serial number fields are input only here and nothing
                 // is returned for them.
-                Result_plain result = service.batchMergeBatch(sessionContext, stationNumber,
+                Result_batchMergeBatch result = service.batchMergeBatch(sessionContext, stationNumber,
                         serialNumberRef, serialNumberPos, batchNumber, processLayer, usedBatchQuantity, duplicateSerialNumber, ignoreBatchComplete);
                 // The server status.
                 return result.return_value;
@@ -1432,7 +1432,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             {
                 // All unregister data travels as key-value pairs; the wrapper sends them without
                 // checking.
-                Result_plain result = service.batchUnregBatch(sessionContext, stationNumber, batchUploadKeyValues);
+                Result_batchUnregBatch result = service.batchUnregBatch(sessionContext, stationNumber, batchUploadKeyValues);
                 // The status only.
                 return result.return_value;
             }

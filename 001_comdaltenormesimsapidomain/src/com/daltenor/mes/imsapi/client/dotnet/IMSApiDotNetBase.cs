@@ -1,7 +1,6 @@
 using com.daltenor.mes.imsapi.transport;
 using com.daltenor.mes.imsapi.domain;
 using com.daltenor.mes.imsapi.domain.container;
-using com.daltenor.mes.imsapi.util.log4net;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
