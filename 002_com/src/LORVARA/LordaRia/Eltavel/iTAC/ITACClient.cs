@@ -116,7 +116,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
             if (!File.Exists(EntryAssemblyPath.Replace(CurrentAssemblyNameWithExtension, "IMSApiDotNet.dll"))) throw new DllNotFoundException($"IMSApiDotNet.dll not found");
 
             // The application id is set as a library property before the library is loaded.
-            IMSApiDotNetBase.setProperty("itac.appid", AppID);
+            IMSApiDotNetBase.setProperty("daltenor.appid", AppID);
             imsapi = IMSApiDotNet.loadLibrary();
             // The client is marked reachable here, but IsReachable still reports false until Login
             // has created SessValidateData.
@@ -367,7 +367,8 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
             {
                 // over jni request
                 OnDataSent($"CALL regLogin | User:{user}, Password:***, StationNumber:{SessValidateData.stationNumber},Password:***, Client: {SessValidateData.client}, RegistrationType: {SessValidateData.registrationType}, SystemIdentifier: {SessValidateData.systemIdentifier} ");
-                var ret = imsapi.regLogin(SessValidateData, out IMSApiSessionContextStruct _IMSApiSessionContext);
+                IMSApiSessionContextStruct _IMSApiSessionContext = null;
+                var ret = imsapi.regLogin(SessValidateData, ref _IMSApiSessionContext);
                 OnDataReceived($"CALL regLogin result: {ret}");
                 if (ret != 0)
                 {
@@ -501,7 +502,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     OnDataSent($"CALL customFunction | stationNumber:{SessValidateData.stationNumber}, USER_CHECK(userName:{userName}, password:***)");
                     // err is an out parameter, so after this call it holds whatever message the
                     // server returned, including on success.
-                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_USER, inargs, out outArgs, out err);
+                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_USER, inargs, ref outArgs, ref err);
                     OnDataReceived($"CALL customFunction | stationNumber:{SessValidateData.stationNumber}, USER_CHECK(userName:{userName}, password:***) result: {ret}");
                     if (ret != 0)
                     {
@@ -540,7 +541,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     string[] outArgs = Array.Empty<string>();
                     // over jni request
                     OnDataSent("CALL customFunction | " + inargs[0]);
-                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_WORKORDER, inargs, out outArgs, out err);
+                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_WORKORDER, inargs, ref outArgs, ref err);
                     OnDataReceived($"CALL customFunction | {inargs[0]} result: {ret}");
 
                     if (ret != 0)
@@ -593,7 +594,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     string[] outArgs = Array.Empty<string>();
                     // over jni request
                     OnDataSent("CALL customFunction | " + inargs[0]);
-                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_WORKORDER, inargs, out outArgs, out err);
+                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_WORKORDER, inargs, ref outArgs, ref err);
                     OnDataReceived($"CALL customFunction | {inargs[0]} result: {ret}");
 
                     if (ret != 0)
@@ -633,7 +634,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     OnDataSent("CALL customFunction | " + inargs[0] + " ");
                     // The request has an empty GET_ACTIVATED_WORKORDER object because the station
                     // number alone identifies which work order to return.
-                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_WORKORDER, inargs, out outArgs, out err);
+                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_WORKORDER, inargs, ref outArgs, ref err);
                     OnDataReceived($"CALL customFunction | {inargs[0]} result: {ret}");
 
                     if (ret != 0)
@@ -680,7 +681,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     string[] outArgs = Array.Empty<string>();
                     // over jni request
                     OnDataSent("CALL customFunction | " + inargs[0]);
-                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_RECIPE, inargs, out outArgs, out err);
+                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_RECIPE, inargs, ref outArgs, ref err);
                     OnDataReceived($"CALL customFunction | {inargs[0]} result: {ret}");
 
                     // Return code -702 is reported as "no recipe" with its own message instead of
@@ -764,7 +765,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     string[] outArgs = Array.Empty<string>();
                     // over jni request
                     OnDataSent("CALL customFunction | " + inargs[0]);
-                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_RECIPE, inargs, out outArgs, out err);
+                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_RECIPE, inargs, ref outArgs, ref err);
                     OnDataReceived($"CALL customFunction | {inargs[0]} result: {ret}");
 
                     if (ret != 0)
@@ -803,7 +804,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     string[] outArgs = Array.Empty<string>();
                     // over jni request
                     OnDataSent("CALL customFunction | " + inargs[0]);
-                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_RECIPE, inargs, out outArgs, out err);
+                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_RECIPE, inargs, ref outArgs, ref err);
                     OnDataReceived($"CALL customFunction | {inargs[0]} result: {ret}");
 
                     // The check result rests only on the return code. Any non-zero code, whether a
@@ -843,7 +844,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     string[] outArgs = Array.Empty<string>();
                     // over jni request
                     OnDataSent("CALL customFunction | " + inargs[0]);
-                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_SETUP, inargs, out outArgs, out err);
+                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_SETUP, inargs, ref outArgs, ref err);
                     OnDataReceived($"CALL customFunction | {inargs[0]} result: {ret}");
 
                     if (ret != 0)
@@ -884,7 +885,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     string[] outArgs = Array.Empty<string>();
                     // over jni request
                     OnDataSent("CALL customFunction | " + inargs[0]);
-                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_SETUP, inargs, out outArgs, out err);
+                    int ret = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_SETUP, inargs, ref outArgs, ref err);
                     OnDataReceived($"CALL customFunction | {inargs[0]} result: {ret}");
 
                     // Return code -1301 is given its own message instead of the server text.
@@ -928,7 +929,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                 // assembly, for example when called from unmanaged hosts, throws here and is
                 // handled.
                 string path = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), "ihas.properties");
-                File.WriteAllText(path, "itac.artes.clusternodes=" + this.Url);
+                File.WriteAllText(path, "daltenor.artes.clusternodes=" + this.Url);
             }
             catch(Exception ex)
             {

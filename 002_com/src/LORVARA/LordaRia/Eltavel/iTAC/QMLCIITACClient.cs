@@ -45,7 +45,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     string[] inargs = { string.Format(_ARGS_PRE_PROCESS_CHECK_SERIAL, SessValidateData.stationNumber, strPreChecks) };
                     string[] outargs = { };
                     OnDataSent("CALL customFunction | " + inargs[0]);
-                    int result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_PRE_PROCESS, inargs, out outargs, out errorMsg);
+                    int result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_PRE_PROCESS, inargs, ref outargs, ref errorMsg);
                     OnDataReceived($"CALL customFunction | {inargs[0]} result: {result} | returned value: {RenderOutargs(outargs)} | message: {errorMsg}");
                     if (result != 0)
                     {
@@ -109,7 +109,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     string[] inargs = { string.Format(_ARGS_POST_PROCESS_INFORM, SessValidateData.stationNumber, leadframeID, (ok ? "0" : "1")) };
                     string[] outargs = { };
                     OnDataSent("CALL customFunction | " + inargs[0]);
-                    int result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_POST_PROCESS, inargs, out outargs, out errorMsg);
+                    int result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_POST_PROCESS, inargs, ref outargs, ref errorMsg);
                     OnDataReceived($"CALL customFunction | {inargs[0]} result: {result}");
                     if (result != 0 && PostProcessUploadReturnCodesIgnore.All(c => c != result))
                     {
@@ -165,7 +165,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     string[] inargs = { string.Format(_ARGS_POST_PROCESS_UPLOAD, SessValidateData.stationNumber, leadframeID, (ok ? "0" : "1"), strArgs) };
                     string[] result = { };
                     OnDataSent("CALL customFunction | " + inargs[0]);
-                    int resultCode = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_POST_PROCESS, inargs, out result, out errorMsg);
+                    int resultCode = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_POST_PROCESS, inargs, ref result, ref errorMsg);
                     OnDataReceived($"CALL customFunction | {inargs[0]} result: {resultCode}");
                     if (resultCode != 0 && PostProcessUploadReturnCodesIgnore.All(c => c != resultCode))
                     {

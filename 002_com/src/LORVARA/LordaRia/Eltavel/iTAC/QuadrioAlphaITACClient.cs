@@ -82,7 +82,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                 OnDataSent($"CALL customFunction | {inargs[0]}");
                 // Logging happens before and after the call so a request that throws still appears
                 // in the sent log.
-                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_PRE_PROCESS, inargs, out outargs, out @out);
+                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_PRE_PROCESS, inargs, ref outargs, ref @out);
                 OnDataReceived($"CALL customFunction | {inargs[0]} result: {result}");
 
                 if (result != 0)
@@ -130,7 +130,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                 string[] outargs = new string[] { };
 
                 OnDataSent($"CALL customFunction | {inargs[0]}");
-                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_PRE_PROCESS, inargs, out outargs, out @out);
+                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_PRE_PROCESS, inargs, ref outargs, ref @out);
                 OnDataReceived($"CALL customFunction | {inargs[0]} result: {result} | returned value: {RenderOutargs(outargs)}");
 
                 if (result != 0)
@@ -218,7 +218,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                 string[] outargs = new string[] { };
 
                 OnDataSent($"CALL customFunction | {inargs[0]}");
-                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_POST_PROCESS, inargs, out outargs, out @out);
+                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_POST_PROCESS, inargs, ref outargs, ref @out);
                 OnDataReceived($"CALL customFunction | {inargs[0]} result: {result}");
 
                 if (result != 0)
@@ -279,7 +279,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                 string[] outargs = new string[] { };
 
                 OnDataSent($"CALL customFunction | {inargs[0]}");
-                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_POST_PROCESS, inargs, out outargs, out @out);
+                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_POST_PROCESS, inargs, ref outargs, ref @out);
                 OnDataReceived($"CALL customFunction | {inargs[0]} result: {result}");
 
                 if (result != 0)

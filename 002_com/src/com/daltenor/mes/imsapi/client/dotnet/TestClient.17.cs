@@ -1,7 +1,5 @@
 using System;
 using com.daltenor.mes.imsapi.domain.container;
-using com.daltenor.mes.imsapi.domain.id;
-using com.daltenor.mes.imsapi.domain.exception;
 
 namespace com.daltenor.mes.imsapi.client.dotnet
 {
@@ -19,7 +17,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			string[] childLotResultKeys = null;
 			// Left unassigned because it is an out argument; the call always assigns it before it
 			// is read.
-			string[] childLotResultValues;
+			string[] childLotResultValues = null;
 
 
 			Console.Write (fillWithSpace("stationNumber (String): "));
@@ -40,7 +38,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 					childLotResultKeys[i] = getInput();
 				}
 
-			result = imsapi.shipGetChildLotsForParentLot(sessionContext, stationNumber, lotNumberParent, childLotResultKeys, out childLotResultValues);
+			result = imsapi.shipGetChildLotsForParentLot(sessionContext, stationNumber, lotNumberParent, childLotResultKeys, ref childLotResultValues);
 
 			// Any nonzero code is treated as failure: only the error text is printed and the out
 			// values are never read or shown.
@@ -71,7 +69,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			string actualParentLot = "";
 			string newParentLot = "";
 			long bookDate = 0;
-			ResultData[] resultDataArray;
+			ResultData[] resultDataArray = null;
 
 
 			Console.Write (fillWithSpace("stationNumber (String): "));
@@ -100,7 +98,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			// the operator must enter the number the API expects.
 			bookDate = Int64.Parse(getInput());
 
-			result = imsapi.shipMoveChildLots(sessionContext, stationNumber, childLotArray, actualParentLot, newParentLot, bookDate, out resultDataArray);
+			result = imsapi.shipMoveChildLots(sessionContext, stationNumber, childLotArray, actualParentLot, newParentLot, bookDate, ref resultDataArray);
 
 			if (result != 0) {
 				printErrorText(result);
@@ -126,7 +124,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			string serialNumber = "";
 			string serialNumberPos = "";
 			string[] lotResultKeys = null;
-			string[] lotResultValues;
+			string[] lotResultValues = null;
 
 
 			Console.Write (fillWithSpace("stationNumber (String): "));
@@ -146,7 +144,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 					lotResultKeys[i] = getInput();
 				}
 
-			result = imsapi.shipGetLotFromSerialNumber(sessionContext, stationNumber, serialNumber, serialNumberPos, lotResultKeys, out lotResultValues);
+			result = imsapi.shipGetLotFromSerialNumber(sessionContext, stationNumber, serialNumber, serialNumberPos, lotResultKeys, ref lotResultValues);
 
 			if (result != 0) {
 				printErrorText(result);
@@ -172,7 +170,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			string objectDetail = "";
 			int withPackagingRule = 0;
 			string[] shippingPrefsResultKeys = null;
-			string[] shippingPrefsResultValues;
+			string[] shippingPrefsResultValues = null;
 
 
 			Console.Write (fillWithSpace("stationNumber (String): "));
@@ -198,7 +196,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 					shippingPrefsResultKeys[i] = getInput();
 				}
 
-			result = imsapi.shipGetShippingPrefs(sessionContext, stationNumber, objectType, objectNumber, objectDetail, withPackagingRule, shippingPrefsResultKeys, out shippingPrefsResultValues);
+			result = imsapi.shipGetShippingPrefs(sessionContext, stationNumber, objectType, objectNumber, objectDetail, withPackagingRule, shippingPrefsResultKeys, ref shippingPrefsResultValues);
 
 			if (result != 0) {
 				printErrorText(result);

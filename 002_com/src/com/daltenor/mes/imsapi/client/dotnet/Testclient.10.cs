@@ -1,5 +1,4 @@
 using System;
-using LORVARA;
 using com.daltenor.mes.imsapi;
 using com.daltenor.mes.imsapi.domain.container;
 
@@ -19,8 +18,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			KeyValue[] mdataGetUserDataFilter = null;
 			int iterator;
 			string[] mdataGetUserDataKeys = null;
-			string[] mdataGetUserDataValues;
-			bool hasMore;
+			string[] mdataGetUserDataValues = null;
+			bool hasMore = false;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = IMSApiDotNetTestclientBase.getInput();
@@ -53,7 +52,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			}
 			// The return code is the only success signal; 0 means success, and any other value is
 			// passed to printErrorText and ends the test without printing the out values.
-			result = imsapi.mdataGetUserData(sessionContext, stationNumber, mdataGetUserDataFilter, mdataGetUserDataKeys, out mdataGetUserDataValues, out hasMore);
+			result = imsapi.mdataGetUserData(sessionContext, stationNumber, mdataGetUserDataFilter, mdataGetUserDataKeys, ref mdataGetUserDataValues, ref hasMore);
 
 			if(result != 0)
 			{
@@ -88,7 +87,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			int iterator;
 			string[] changeWorkorderBomUploadKeys = null;
 			string[] changeWorkorderBomUploadValues = null;
-			string[] changeWorkorderBomResultValues;
+			string[] changeWorkorderBomResultValues = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = IMSApiDotNetTestclientBase.getInput();
@@ -116,7 +115,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			}
 			// On a nonzero return code the result array is not printed, because only the error
 			// text is shown for failed calls.
-			result = imsapi.mdataChangeWorkorderBomData(sessionContext, stationNumber, workorderNumber, changeWorkorderBomUploadKeys, changeWorkorderBomUploadValues, out changeWorkorderBomResultValues);
+			result = imsapi.mdataChangeWorkorderBomData(sessionContext, stationNumber, workorderNumber, changeWorkorderBomUploadKeys, changeWorkorderBomUploadValues, ref changeWorkorderBomResultValues);
 
 			if(result != 0)
 			{
@@ -151,9 +150,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			string[] updateOrderClusterItemUploadValues = null;
 			string[] deleteOrderClusterItemUploadKeys = null;
 			string[] deleteOrderClusterItemUploadValues = null;
-			string[] createOrderClusterItemResultValues;
-			string[] updateOrderClusterItemResultValues;
-			string[] deleteOrderClusterItemResultValues;
+			string[] createOrderClusterItemResultValues = null;
+			string[] updateOrderClusterItemResultValues = null;
+			string[] deleteOrderClusterItemResultValues = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = IMSApiDotNetTestclientBase.getInput();
@@ -223,7 +222,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			}
 			// The three out arrays line up with the create, update and delete inputs, and they are
 			// printed in that same order below.
-			result = imsapi.mdataUpdateOrderCluster(sessionContext, stationNumber, clusterName, updateOrderClusterValues, createOrderClusterItemUploadKeys, createOrderClusterItemUploadValues, updateOrderClusterItemUploadKeys, updateOrderClusterItemUploadValues, deleteOrderClusterItemUploadKeys, deleteOrderClusterItemUploadValues, out createOrderClusterItemResultValues, out updateOrderClusterItemResultValues, out deleteOrderClusterItemResultValues);
+			result = imsapi.mdataUpdateOrderCluster(sessionContext, stationNumber, clusterName, updateOrderClusterValues, createOrderClusterItemUploadKeys, createOrderClusterItemUploadValues, updateOrderClusterItemUploadKeys, updateOrderClusterItemUploadValues, deleteOrderClusterItemUploadKeys, deleteOrderClusterItemUploadValues, ref createOrderClusterItemResultValues, ref updateOrderClusterItemResultValues, ref deleteOrderClusterItemResultValues);
 
 			if(result != 0)
 			{
@@ -262,8 +261,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			int iterator;
 			string[] createOrderClusterItemUploadKeys = null;
 			string[] createOrderClusterItemUploadValues = null;
-			string[] createOrderClusterResultValues;
-			string[] createOrderClusterItemResultValues;
+			string[] createOrderClusterResultValues = null;
+			string[] createOrderClusterItemResultValues = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = IMSApiDotNetTestclientBase.getInput();
@@ -297,7 +296,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			}
 			// Header and item results come back in separate arrays and are printed separately, so
 			// a failure to produce one does not hide the other.
-			result = imsapi.mdataCreateOrderCluster(sessionContext, stationNumber, createOrderClusterValues, createOrderClusterItemUploadKeys, createOrderClusterItemUploadValues, out createOrderClusterResultValues, out createOrderClusterItemResultValues);
+			result = imsapi.mdataCreateOrderCluster(sessionContext, stationNumber, createOrderClusterValues, createOrderClusterItemUploadKeys, createOrderClusterItemUploadValues, ref createOrderClusterResultValues, ref createOrderClusterItemResultValues);
 
 			if(result != 0)
 			{
@@ -331,9 +330,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			int iterator;
 			string[] orderClusterHeadResultKeys = null;
 			string[] orderClusterItemResultKeys = null;
-			string[] orderClusterHeadResultValues;
-			string[] orderClusterItemResultValues;
-			bool hasMore;
+			string[] orderClusterHeadResultValues = null;
+			string[] orderClusterItemResultValues = null;
+			bool hasMore = false;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = IMSApiDotNetTestclientBase.getInput();
@@ -367,7 +366,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			}
 			// A single hasMore flag covers the whole query; it is printed last, after both result
 			// arrays.
-			result = imsapi.mdataGetOrderCluster(sessionContext, stationNumber, orderClusterFilter, orderClusterHeadResultKeys, orderClusterItemResultKeys, out orderClusterHeadResultValues, out orderClusterItemResultValues, out hasMore);
+			result = imsapi.mdataGetOrderCluster(sessionContext, stationNumber, orderClusterFilter, orderClusterHeadResultKeys, orderClusterItemResultKeys, ref orderClusterHeadResultValues, ref orderClusterItemResultValues, ref hasMore);
 
 			if(result != 0)
 			{
@@ -441,7 +440,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			KeyValue[] mdataGetUserGroupDataFilter = null;
 			int iterator;
 			string[] mdataGetUserGroupDataKeys = null;
-			string[] mdataGetUserGroupDataValues;
+			string[] mdataGetUserGroupDataValues = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = IMSApiDotNetTestclientBase.getInput();
@@ -465,7 +464,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				Console.Write(fillWithSpace("mdataGetUserGroupDataKeys[" + i + "] (String): "));
 				mdataGetUserGroupDataKeys[i] = IMSApiDotNetTestclientBase.getInput();
 			}
-			result = imsapi.mdataGetUserGroupData(sessionContext, stationNumber, mdataGetUserGroupDataFilter, mdataGetUserGroupDataKeys, out mdataGetUserGroupDataValues);
+			result = imsapi.mdataGetUserGroupData(sessionContext, stationNumber, mdataGetUserGroupDataFilter, mdataGetUserGroupDataKeys, ref mdataGetUserGroupDataValues);
 
 			if(result != 0)
 			{
@@ -494,8 +493,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			int iterator;
 			string[] failureDataKeys = null;
 			string[] imageDataKeys = null;
-			string[] failureDataValues;
-			string[] imageDataValues;
+			string[] failureDataValues = null;
+			string[] imageDataValues = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = IMSApiDotNetTestclientBase.getInput();
@@ -529,7 +528,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			}
 			// In this API the out arrays are interleaved with their key lists: failure keys are
 			// followed by failure values, then image keys by image values.
-			result = imsapi.mdataGetFailureDataForPart(sessionContext, stationNumber, mdataGetFailureDataForPartFilter, failureDataKeys, out failureDataValues, imageDataKeys, out imageDataValues);
+			result = imsapi.mdataGetFailureDataForPart(sessionContext, stationNumber, mdataGetFailureDataForPartFilter, failureDataKeys, ref failureDataValues, imageDataKeys, ref imageDataValues);
 
 			if(result != 0)
 			{
@@ -608,8 +607,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			KeyValue[] detectionPointFilter = null;
 			int iterator;
 			string[] detectionPointKeys = null;
-			string[] detectionPointValues;
-			bool hasMore;
+			string[] detectionPointValues = null;
+			bool hasMore = false;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = IMSApiDotNetTestclientBase.getInput();
@@ -635,7 +634,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 				Console.Write(fillWithSpace("detectionPointKeys[" + i + "] (String): "));
 				detectionPointKeys[i] = IMSApiDotNetTestclientBase.getInput();
 			}
-			result = imsapi.mdataGetDetectionPoint(sessionContext, stationNumber, detectionPointType, detectionPointFilter, detectionPointKeys, out detectionPointValues, out hasMore);
+			result = imsapi.mdataGetDetectionPoint(sessionContext, stationNumber, detectionPointType, detectionPointFilter, detectionPointKeys, ref detectionPointValues, ref hasMore);
 
 			if(result != 0)
 			{
@@ -666,7 +665,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			int iterator;
 			string[] shiftFilterValues = null;
 			string[] shiftResultKeys = null;
-			string[] shiftResultValues;
+			string[] shiftResultValues = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = IMSApiDotNetTestclientBase.getInput();
@@ -699,7 +698,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			}
 			// Only the values for the entered shiftResultKeys come back, printed in the order the
 			// API returns them.
-			result = imsapi.mdataGetShiftData(sessionContext, stationNumber, shiftFilterKeys, shiftFilterValues, shiftResultKeys, out shiftResultValues);
+			result = imsapi.mdataGetShiftData(sessionContext, stationNumber, shiftFilterKeys, shiftFilterValues, shiftResultKeys, ref shiftResultValues);
 
 			if(result != 0)
 			{

@@ -41,11 +41,11 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // The API returns one flat array rather than one row per record. With 2 keys and 3
             // matches it would hold 6 values, in key order within each match.
-            string[] messageClassValues;
-            bool hasMore;
+            string[] messageClassValues = null;
+            bool hasMore = false;
             // The session context is shared static state, so the connection must already be set up
             // before this runs.
-            int result = imsapi.mdataGetMessageClass(sessionContext, stationNumber, messageClassFilter, messageClassKeys, out messageClassValues, out hasMore);
+            int result = imsapi.mdataGetMessageClass(sessionContext, stationNumber, messageClassFilter, messageClassKeys, ref messageClassValues, ref hasMore);
             // Any nonzero code counts as a failure. Only the error text is printed, and the out
             // values are ignored.
             if (result != 0)
@@ -95,9 +95,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 messageCauseKeys[index] = getInput();
             }
 
-            string[] messageCauseValues;
-            bool hasMore;
-            int result = imsapi.mdataGetMessageCause(sessionContext, stationNumber, messageCauseFilter, messageCauseKeys, out messageCauseValues, out hasMore);
+            string[] messageCauseValues = null;
+            bool hasMore = false;
+            int result = imsapi.mdataGetMessageCause(sessionContext, stationNumber, messageCauseFilter, messageCauseKeys, ref messageCauseValues, ref hasMore);
             if (result != 0)
             {
                 printErrorText(result);
@@ -142,9 +142,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 messageEffectKeys[index] = getInput();
             }
 
-            string[] messageEffectValues;
-            bool hasMore;
-            int result = imsapi.mdataGetMessageEffect(sessionContext, stationNumber, messageEffectFilter, messageEffectKeys, out messageEffectValues, out hasMore);
+            string[] messageEffectValues = null;
+            bool hasMore = false;
+            int result = imsapi.mdataGetMessageEffect(sessionContext, stationNumber, messageEffectFilter, messageEffectKeys, ref messageEffectValues, ref hasMore);
             if (result != 0)
             {
                 printErrorText(result);
@@ -182,8 +182,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             Console.Write(fillWithSpace("dateTo (long): "));
             long dateTo = long.Parse(getInput());
 
-            long specialTimeId;
-            int result = imsapi.mdataCreateSpecialTime(sessionContext, stationNumber, entityType, entityKey, timeEventName, dateFrom, dateTo, out specialTimeId);
+            long specialTimeId = 0;
+            int result = imsapi.mdataCreateSpecialTime(sessionContext, stationNumber, entityType, entityKey, timeEventName, dateFrom, dateTo, ref specialTimeId);
             if (result != 0)
             {
                 printErrorText(result);
@@ -231,9 +231,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 workstepResultKeys[index] = getInput();
             }
 
-            string[] workstepResultValues;
+            string[] workstepResultValues = null;
             // The result values line up with workstepResultKeys as a flat array.
-            int result = imsapi.mdataChangeWorkOrderWorkStepState(sessionContext, stationNumber, workstepChangeKeys, workstepChangeValues, workstepResultKeys, out workstepResultValues);
+            int result = imsapi.mdataChangeWorkOrderWorkStepState(sessionContext, stationNumber, workstepChangeKeys, workstepChangeValues, workstepResultKeys, ref workstepResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -278,8 +278,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 userSkillResultKeys[index] = getInput();
             }
 
-            string[] userSkillResultValues;
-            int result = imsapi.mdataGetUserSkill(sessionContext, stationNumber, userSkillFilter, userSkillResultKeys, out userSkillResultValues);
+            string[] userSkillResultValues = null;
+            int result = imsapi.mdataGetUserSkill(sessionContext, stationNumber, userSkillFilter, userSkillResultKeys, ref userSkillResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -323,8 +323,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 workstepSkillResultKeys[index] = getInput();
             }
 
-            string[] workstepSkillResultValues;
-            int result = imsapi.mdataGetWorkstepSkill(sessionContext, stationNumber, workstepSkillFilter, workstepSkillResultKeys, out workstepSkillResultValues);
+            string[] workstepSkillResultValues = null;
+            int result = imsapi.mdataGetWorkstepSkill(sessionContext, stationNumber, workstepSkillFilter, workstepSkillResultKeys, ref workstepSkillResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -366,8 +366,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 stationConditionUploadValues[index] = getInput();
             }
 
-            string[] stationConditionResultValues;
-            int result = imsapi.mdcUploadStationCondition(sessionContext, stationNumber, stationConditionUploadKeys, stationConditionUploadValues, out stationConditionResultValues);
+            string[] stationConditionResultValues = null;
+            int result = imsapi.mdcUploadStationCondition(sessionContext, stationNumber, stationConditionUploadKeys, stationConditionUploadValues, ref stationConditionResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -408,8 +408,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 conditionResultKeys[index] = getInput();
             }
 
-            string[] conditionResultValues;
-            int result = imsapi.mdcGetStationConditions(sessionContext, stationNumber, fromDate, toDate, conditionType, objectType, conditionResultKeys, out conditionResultValues);
+            string[] conditionResultValues = null;
+            int result = imsapi.mdcGetStationConditions(sessionContext, stationNumber, fromDate, toDate, conditionType, objectType, conditionResultKeys, ref conditionResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -510,10 +510,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 conditionResultKeys[index] = getInput();
             }
 
-            string[] conditionResultValues;
+            string[] conditionResultValues = null;
             // Argument order must follow the API signature exactly: most of these arrays are
             // string arrays, so swapping any two of them still compiles.
-            int result = imsapi.mdcGetStationConditionsByFilter(sessionContext, stationNumber, objectType, stationArray, conditionCodeArray, conditionTypeArray, messageTypeArray, detectionPointArray, resourceArray, conditionResultFilter, conditionResultKeys, out conditionResultValues);
+            int result = imsapi.mdcGetStationConditionsByFilter(sessionContext, stationNumber, objectType, stationArray, conditionCodeArray, conditionTypeArray, messageTypeArray, detectionPointArray, resourceArray, conditionResultFilter, conditionResultKeys, ref conditionResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -558,8 +558,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 messageTypeResultKeys[index] = getInput();
             }
 
-            string[] messageTypeResultValues;
-            int result = imsapi.mdcGetMessageType(sessionContext, stationNumber, messageTypeFilter, messageTypeResultKeys, out messageTypeResultValues);
+            string[] messageTypeResultValues = null;
+            int result = imsapi.mdcGetMessageType(sessionContext, stationNumber, messageTypeFilter, messageTypeResultKeys, ref messageTypeResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -617,8 +617,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             Console.Write(fillWithSpace("toDate (long): "));
             long toDate = long.Parse(getInput());
 
-            MdcLog[] logArray;
-            int result = imsapi.mdcGetLog(sessionContext, stationNumber, fromDate, toDate, out logArray);
+            MdcLog[] logArray = null;
+            int result = imsapi.mdcGetLog(sessionContext, stationNumber, fromDate, toDate, ref logArray);
             if (result != 0)
             {
                 printErrorText(result);

@@ -50,7 +50,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			// loop's null guard meaningful if this block is reused.
 			conditionCodeResultValues = null;
 
-			result = imsapi.mdcGetConditionCodes (sessionContext, stationNumber, conditionCodeFilter, conditionCodeResultKeys, out
+			result = imsapi.mdcGetConditionCodes (sessionContext, stationNumber, conditionCodeFilter, conditionCodeResultKeys, ref
 				conditionCodeResultValues);
 			// Any nonzero result counts as failure. Only the error text is printed and no returned
 			// values are shown.
@@ -227,7 +227,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			}
 			mdcGetRegisteredUserValues = null;
 
-			result = imsapi.mdcGetRegisteredUser (sessionContext, stationNumber, mdcGetRegisteredUserFilter, mdcGetRegisteredUserKeys, out
+			result = imsapi.mdcGetRegisteredUser (sessionContext, stationNumber, mdcGetRegisteredUserFilter, mdcGetRegisteredUserKeys, ref
 				mdcGetRegisteredUserValues);
 			if ( result != 0 ) {
 				printErrorText ( result );
@@ -279,7 +279,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			}
 			detectionPointResultValues = null;
 
-			result = imsapi.mdcUploadDetectionPoint (sessionContext, stationNumber, detectionPointKeys, detectionPointValues, out detectionPointResultValues);
+			result = imsapi.mdcUploadDetectionPoint (sessionContext, stationNumber, detectionPointKeys, detectionPointValues, ref detectionPointResultValues);
 			if ( result != 0 ) {
 				printErrorText ( result );
 				return;
@@ -331,7 +331,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			}
 			stationConditionResultValues = null;
 
-			result = imsapi.mdcUpdateStationCondition (sessionContext, stationNumber, objectType, conditionId, stationConditionUpdateKeys, out
+			result = imsapi.mdcUpdateStationCondition (sessionContext, stationNumber, objectType, conditionId, stationConditionUpdateKeys, ref
 				stationConditionResultValues);
 			if ( result != 0 ) {
 				printErrorText ( result );
@@ -392,7 +392,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			}
 			stationLogResultValues = null;
 
-			result = imsapi.mdcCreateLogData (sessionContext, stationNumber, subject, forLine, stationLogKeys, stationLogValues, out stationLogResultValues);
+			result = imsapi.mdcCreateLogData (sessionContext, stationNumber, subject, forLine, stationLogKeys, stationLogValues, ref stationLogResultValues);
 			if ( result != 0 ) {
 				printErrorText ( result );
 				return;
@@ -473,7 +473,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			// three lists, then the filter, then the result keys. Swapping any two string[]
 			// arguments still compiles.
 			result = imsapi.mdcGetLogData (sessionContext, stationNumber, stationNumbers, subjects, detectionPoints, stationLogFilter, stationLogResultKeys
-			, out stationLogResultValues);
+			, ref stationLogResultValues);
 			if ( result != 0 ) {
 				printErrorText ( result );
 				return;
@@ -542,7 +542,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			stationConditionResultValues = null;
 
 			result = imsapi.mdcAcknowledgeStationConditions (sessionContext, stationNumber, userAcknowledge, dateAcknowledge, txtAcknowledge, selectionType, stationConditionAcknowledgeKeys
-			, stationConditionAcknowledgeValues, out stationConditionResultValues);
+			, stationConditionAcknowledgeValues, ref stationConditionResultValues);
 			if ( result != 0 ) {
 				printErrorText ( result );
 				return;
@@ -591,7 +591,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			manageConditionCodeResultValues = null;
 
 			result = imsapi.mdcManageConditionCode (sessionContext, stationNumber, manageConditionCodeUploadKeys, manageConditionCodeUploadValues
-			, out manageConditionCodeResultValues);
+			, ref manageConditionCodeResultValues);
 			if ( result != 0 ) {
 				printErrorText ( result );
 				return;
@@ -706,10 +706,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			// Each key array is immediately followed by its matching out array. All six are
 			// string[], so swapping a pair would still compile but would print values under the
 			// wrong name.
-			result = imsapi.mdcGetKeyPerformanceIndicators (sessionContext, stationNumber, fromDate, toDate, performanceIndicatorResultKeys, out
-				performanceIndicatorResultValues, mdeAmountResultKeys, out mdeAmountResultValues, mdePlannedCycleTimeResultKeys, out mdePlannedCycleTimeResultValues
-			, mdeShiftTimeResultKeys, out mdeShiftTimeResultValues, mdeConditionTimeResultKeys, out mdeConditionTimeResultValues, mdePerformanceResultKeys
-			, out mdePerformanceResultValues);
+			result = imsapi.mdcGetKeyPerformanceIndicators (sessionContext, stationNumber, fromDate, toDate, performanceIndicatorResultKeys, ref
+				performanceIndicatorResultValues, mdeAmountResultKeys, ref mdeAmountResultValues, mdePlannedCycleTimeResultKeys, ref mdePlannedCycleTimeResultValues
+			, mdeShiftTimeResultKeys, ref mdeShiftTimeResultValues, mdeConditionTimeResultKeys, ref mdeConditionTimeResultValues, mdePerformanceResultKeys
+			, ref mdePerformanceResultValues);
 			if ( result != 0 ) {
 				printErrorText ( result );
 				return;

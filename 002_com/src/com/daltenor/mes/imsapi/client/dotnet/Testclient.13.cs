@@ -13,7 +13,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         string _stationNumber = "";
         string[] _materialBinUploadKeys;
         string[] _materialBinUploadValues;
-        string[] _materialBinResultValues;
+        string[] _materialBinResultValues = null;
         // Prompts are padded by fillWithSpace so that the entered values line up in one column.
         Console.Write( fillWithSpace( "stationNumber (String): " ) );
         // The station number is taken exactly as entered, with no trimming or validation in this
@@ -41,7 +41,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         // The key and value arrays are sized separately and are never checked against each other.
         // A count mismatch goes to the service as entered, and any rejection shows up only as the
         // result code.
-        result = imsapi.mlCreateNewMaterialBin( sessionContext, _stationNumber, _materialBinUploadKeys, _materialBinUploadValues, out _materialBinResultValues);
+        result = imsapi.mlCreateNewMaterialBin( sessionContext, _stationNumber, _materialBinUploadKeys, _materialBinUploadValues, ref _materialBinResultValues);
         // Any nonzero code means failure. The method returns here, so the out array is never read
         // or printed on that path.
         if (result != 0) {
@@ -137,7 +137,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         int result = 0;
         string _stationNumber = "";
         string _partNumber = "";
-        string _materialBinNumber;
+        string _materialBinNumber = "";
         Console.Write( fillWithSpace( "stationNumber (String): " ) );
         _stationNumber = getInput();
         Console.Write( fillWithSpace( "partNumber (String): " ) );
@@ -145,7 +145,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         
         // The bin number comes back through an out parameter. It is printed only when the call
         // succeeds.
-        result = imsapi.mlGetNextMaterialBinNumber( sessionContext, _stationNumber, _partNumber, out _materialBinNumber);
+        result = imsapi.mlGetNextMaterialBinNumber( sessionContext, _stationNumber, _partNumber, ref _materialBinNumber);
         if (result != 0) {
             printErrorText(result);
             return;
@@ -164,7 +164,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         KeyValue[] _materialBinFilters;
         AttributeInfo[] _attributes;
         string[] _materialBinResultKeys;
-        string[] _materialBinResultValues;
+        string[] _materialBinResultValues = null;
         Console.Write( fillWithSpace( "stationNumber (String): " ) );
         _stationNumber = getInput();
         Console.Write( fillWithSpace( "Enter size for materialBinFilters: " ) );
@@ -203,7 +203,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         
         // The filters, the attributes and the result keys are three independent arrays, each sized
         // by its own prompt.
-        result = imsapi.mlGetMaterialBinData( sessionContext, _stationNumber, _materialBinFilters, _attributes, _materialBinResultKeys, out _materialBinResultValues);
+        result = imsapi.mlGetMaterialBinData( sessionContext, _stationNumber, _materialBinFilters, _attributes, _materialBinResultKeys, ref _materialBinResultValues);
         if (result != 0) {
             printErrorText(result);
             return;
@@ -227,7 +227,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         string _storageGroupNumber = "";
         string _storageNumber = "";
         string[] _storageResultKeys;
-        string[] _storageResultValues;
+        string[] _storageResultValues = null;
         Console.Write( fillWithSpace( "stationNumber (String): " ) );
         _stationNumber = getInput();
         Console.Write( fillWithSpace( "storageCellNumber (String): " ) );
@@ -245,7 +245,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         }
         
         // The storage values return in the same position scheme as the requested result keys.
-        result = imsapi.mlGetStorage( sessionContext, _stationNumber, _storageCellNumber, _storageGroupNumber, _storageNumber, _storageResultKeys, out _storageResultValues);
+        result = imsapi.mlGetStorage( sessionContext, _stationNumber, _storageCellNumber, _storageGroupNumber, _storageNumber, _storageResultKeys, ref _storageResultValues);
         if (result != 0) {
             printErrorText(result);
             return;
@@ -264,7 +264,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         string _stationNumber = "";
         string[] _materialBinBookingUploadKeys;
         string[] _materialBinBookingUploadValues;
-        string[] _materialBinBookingResultValues;
+        string[] _materialBinBookingResultValues = null;
         Console.Write( fillWithSpace( "stationNumber (String): " ) );
         _stationNumber = getInput();
         Console.Write( fillWithSpace( "Enter size for materialBinBookingUploadKeys: " ) );
@@ -285,7 +285,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         }
         
         // The booking result values are printed only on success and only if the array is not null.
-        result = imsapi.mlUploadMaterialBinBooking( sessionContext, _stationNumber, _materialBinBookingUploadKeys, _materialBinBookingUploadValues, out _materialBinBookingResultValues);
+        result = imsapi.mlUploadMaterialBinBooking( sessionContext, _stationNumber, _materialBinBookingUploadKeys, _materialBinBookingUploadValues, ref _materialBinBookingResultValues);
         if (result != 0) {
             printErrorText(result);
             return;
@@ -308,7 +308,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         string[] _splitMaterialBinKeys;
         string[] _splitMaterialBinUploadValues;
         string[] _splitMaterialBinResultKeys;
-        string[] _splitMaterialBinResultValues;
+        string[] _splitMaterialBinResultValues = null;
         Console.Write( fillWithSpace( "stationNumber (String): " ) );
         _stationNumber = getInput();
         Console.Write( fillWithSpace( "materialBinNumber (String): " ) );
@@ -337,7 +337,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         
         // The material bin number identifies the source bin. The result keys choose which fields
         // of the outcome are returned.
-        result = imsapi.mlSplitMaterialBin( sessionContext, _stationNumber, _materialBinNumber, _splitMaterialBinKeys, _splitMaterialBinUploadValues, _splitMaterialBinResultKeys, out _splitMaterialBinResultValues);
+        result = imsapi.mlSplitMaterialBin( sessionContext, _stationNumber, _materialBinNumber, _splitMaterialBinKeys, _splitMaterialBinUploadValues, _splitMaterialBinResultKeys, ref _splitMaterialBinResultValues);
         if (result != 0) {
             printErrorText(result);
             return;
@@ -357,10 +357,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         string _stationNumber = "";
         KeyValue[] _purchaseDataFilters;
         string[] _purchaseDataResultKeys;
-        string[] _purchaseDataResultValues;
+        string[] _purchaseDataResultValues = null;
         // hasMore is an out parameter with no initial value. It is read only after a successful
         // call has assigned it.
-        bool _hasMore;
+        bool _hasMore = false;
         Console.Write( fillWithSpace( "stationNumber (String): " ) );
         _stationNumber = getInput();
         Console.Write( fillWithSpace( "Enter size for purchaseDataFilters: " ) );
@@ -383,7 +383,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         
         // The result values and hasMore are both assigned by this call. Returning on failure
         // avoids printing either one.
-        result = imsapi.mlGetPurchaseOrderData( sessionContext, _stationNumber, _purchaseDataFilters, _purchaseDataResultKeys, out _purchaseDataResultValues, out _hasMore);
+        result = imsapi.mlGetPurchaseOrderData( sessionContext, _stationNumber, _purchaseDataFilters, _purchaseDataResultKeys, ref _purchaseDataResultValues, ref _hasMore);
         if (result != 0) {
             printErrorText(result);
             return;
@@ -406,10 +406,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         KeyValue[] _incomingGoodsFilters;
         string[] _incomingGoodsHeadResultKeys;
         string[] _incomingGoodsItemResultKeys;
-        string[] _incomingGoodsHeadResultValues;
-        string[] _incomingGoodsItemResultValues;
+        string[] _incomingGoodsHeadResultValues = null;
+        string[] _incomingGoodsItemResultValues = null;
         // hasMore is assigned only by the call, like the other out values.
-        bool _hasMore;
+        bool _hasMore = false;
         Console.Write( fillWithSpace( "stationNumber (String): " ) );
         _stationNumber = getInput();
         Console.Write( fillWithSpace( "Enter size for incomingGoodsFilters: " ) );
@@ -439,7 +439,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         
         // Head and item values come back in two separate out arrays, each shaped by its own
         // result-key array.
-        result = imsapi.mlGetIncomingGoods( sessionContext, _stationNumber, _incomingGoodsFilters, _incomingGoodsHeadResultKeys, _incomingGoodsItemResultKeys, out _incomingGoodsHeadResultValues, out _incomingGoodsItemResultValues, out _hasMore);
+        result = imsapi.mlGetIncomingGoods( sessionContext, _stationNumber, _incomingGoodsFilters, _incomingGoodsHeadResultKeys, _incomingGoodsItemResultKeys, ref _incomingGoodsHeadResultValues, ref _incomingGoodsItemResultValues, ref _hasMore);
         if (result != 0) {
             printErrorText(result);
             return;
@@ -465,7 +465,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         string _stationNumber = "";
         string[] _storageUpdateKeys;
         string[] _storageUpdateValues;
-        string[] _storageUpdateResultValues;
+        string[] _storageUpdateResultValues = null;
         Console.Write( fillWithSpace( "stationNumber (String): " ) );
         _stationNumber = getInput();
         Console.Write( fillWithSpace( "Enter size for storageUpdateKeys: " ) );
@@ -485,7 +485,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         }
         
         // The update result values print only on success.
-        result = imsapi.mlUpdateStorageCell( sessionContext, _stationNumber, _storageUpdateKeys, _storageUpdateValues, out _storageUpdateResultValues);
+        result = imsapi.mlUpdateStorageCell( sessionContext, _stationNumber, _storageUpdateKeys, _storageUpdateValues, ref _storageUpdateResultValues);
         if (result != 0) {
             printErrorText(result);
             return;
@@ -504,7 +504,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         string _stationNumber = "";
         string[] _storageGroupUpdateKeys;
         string[] _storageGroupUpdateValues;
-        string[] _storageGroupUpdateResultValues;
+        string[] _storageGroupUpdateResultValues = null;
         Console.Write( fillWithSpace( "stationNumber (String): " ) );
         _stationNumber = getInput();
         Console.Write( fillWithSpace( "Enter size for storageGroupUpdateKeys: " ) );
@@ -525,7 +525,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         }
         
         // On a nonzero code the error text is printed and the out values are ignored.
-        result = imsapi.mlUpdateStorageGroup( sessionContext, _stationNumber, _storageGroupUpdateKeys, _storageGroupUpdateValues, out _storageGroupUpdateResultValues);
+        result = imsapi.mlUpdateStorageGroup( sessionContext, _stationNumber, _storageGroupUpdateKeys, _storageGroupUpdateValues, ref _storageGroupUpdateResultValues);
         if (result != 0) {
             printErrorText(result);
             return;
@@ -548,10 +548,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         string _stationNumber = "";
         string[] _storageUpdateKeys;
         string[] _storageUpdateValues;
-        string[] _storageUpdateResultValues;
+        string[] _storageUpdateResultValues = null;
         string[] _storagePartAssignmentUpdateKeys;
         string[] _storagePartAssignmentUpdateValues;
-        string[] _storagePartAssignmentUpdateResultValues;
+        string[] _storagePartAssignmentUpdateResultValues = null;
         Console.Write( fillWithSpace( "stationNumber (String): " ) );
         _stationNumber = getInput();
         Console.Write( fillWithSpace( "Enter size for storageUpdateKeys: " ) );
@@ -587,7 +587,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         
         // The call fills two out arrays, one for the storage update and one for the part
         // assignments.
-        result = imsapi.mlUpdateStorage( sessionContext, _stationNumber, _storageUpdateKeys, _storageUpdateValues, _storagePartAssignmentUpdateKeys, _storagePartAssignmentUpdateValues, out _storageUpdateResultValues, out _storagePartAssignmentUpdateResultValues);
+        result = imsapi.mlUpdateStorage( sessionContext, _stationNumber, _storageUpdateKeys, _storageUpdateValues, _storagePartAssignmentUpdateKeys, _storagePartAssignmentUpdateValues, ref _storageUpdateResultValues, ref _storagePartAssignmentUpdateResultValues);
         if (result != 0) {
             printErrorText(result);
             return;

@@ -106,10 +106,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 storageGroupResultKeys,
                 storageResultKeys,
                 storagePartAssignmentResultKeys,
-                out outStorageCellResultValues,
-                out outStorageGroupResultValues,
-                out outStorageResultValues,
-                out outStoragePartAssignmentResultValues);
+                ref outStorageCellResultValues,
+                ref outStorageGroupResultValues,
+                ref outStorageResultValues,
+                ref outStoragePartAssignmentResultValues);
 
             // A nonzero code stops here, so none of the out arrays are printed after a failed
             // call, even if the service filled some of them.
@@ -265,9 +265,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             returnCode = imsapi.regGetRegisteredUser(
                 sessionContext,
                 stationNumber,
-                out outUserName,
-                out outName,
-                out outFirstname);
+                ref outUserName,
+                ref outName,
+                ref outFirstname);
 
             if (returnCode != 0)
             {
@@ -334,7 +334,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 licenseType,
                 licenseUploadKeys,
                 licenseUploadValues,
-                out outLicenseResultValues);
+                ref outLicenseResultValues);
 
             if (returnCode != 0)
             {
@@ -503,11 +503,11 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 processLayer,
                 checkMode,
                 resultMode,
-                out outWorkorderNumber,
-                out outProductNumber,
-                out outPlacementName,
-                out outSetupActive,
-                out outCheckSetupDataArray);
+                ref outWorkorderNumber,
+                ref outProductNumber,
+                ref outPlacementName,
+                ref outSetupActive,
+                ref outCheckSetupDataArray);
 
             if (returnCode != 0)
             {
@@ -644,7 +644,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 stationNumber,
                 materialBinNumber,
                 setupResultKeys,
-                out outSetupResultValues);
+                ref outSetupResultValues);
 
             if (returnCode != 0)
             {
@@ -719,7 +719,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 location,
                 level,
                 setupResultKeys,
-                out outSetupResultValues);
+                ref outSetupResultValues);
 
             if (returnCode != 0)
             {
@@ -754,7 +754,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             returnCode = imsapi.setupGetSetupName(
                 sessionContext,
                 stationNumber,
-                out outSetupName);
+                ref outSetupName);
 
             if (returnCode != 0)
             {
@@ -865,8 +865,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 materialSetupUploadValues,
                 compPositionsUploadKeys,
                 compPositionsUploadValues,
-                out outMaterialSetupResultValues,
-                out outCompPositionsResultValues);
+                ref outMaterialSetupResultValues,
+                ref outCompPositionsResultValues);
 
             if (returnCode != 0)
             {
@@ -962,9 +962,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 setupStartDate,
                 setupEndDate,
                 setupResultKeys,
-                out outSetupResultValues,
+                ref outSetupResultValues,
                 componentResultKeys,
-                out outComponentResultValues);
+                ref outComponentResultValues);
 
             if (returnCode != 0)
             {

@@ -71,10 +71,10 @@ public static void test_setupChangeSetupForSerialNumber ()
 		System.Console.Write(fillWithSpace("setupChangeResultKeys[" + i + "] (String): "));
 		setupChangeResultKeys[i] = getInput();
 	}
-	String[] setupChangeResultValues;
+	String[] setupChangeResultValues = null;
 	// Any nonzero response counts as failure. Only the error text is printed and the out arrays
 	// are not shown, even if the server filled some of them.
-	response = imsapi.setupChangeSetupForSerialNumber(sessionContext, stationNumber, setupChangeSerialKeys, setupChangeSerialValues, setupChangePartKeys, setupChangePartValues, setupChangeResultKeys, out setupChangeResultValues);
+	response = imsapi.setupChangeSetupForSerialNumber(sessionContext, stationNumber, setupChangeSerialKeys, setupChangeSerialValues, setupChangePartKeys, setupChangePartValues, setupChangeResultKeys, ref setupChangeResultValues);
 	if (response != 0)
 	{
 		printErrorText(response);
@@ -186,12 +186,12 @@ public static void test_setupCreatePreSetup ()
 		System.Console.Write(fillWithSpace("presetupSectionResultKeys[" + i + "] (String): "));
 		presetupSectionResultKeys[i] = getInput();
 	}
-	String[] presetupHeadResultValues;
-	String[] presetupConsumerResultValues;
-	String[] presetupSectionResultValues;
+	String[] presetupHeadResultValues = null;
+	String[] presetupConsumerResultValues = null;
+	String[] presetupSectionResultValues = null;
 	// The three out arrays come back in the same order as the three result-key groups: head, then
 	// consumer, then section. The printing below keeps that order.
-	response = imsapi.setupCreatePreSetup(sessionContext, stationNumber, presetupHeadUploadData, presetupConsumerUploadKeys, presetupConsumerUploadValues, presetupSectionUploadKeys, presetupSectionUploadValues, presetupHeadResultKeys, presetupConsumerResultKeys, presetupSectionResultKeys, out presetupHeadResultValues, out presetupConsumerResultValues, out presetupSectionResultValues);
+	response = imsapi.setupCreatePreSetup(sessionContext, stationNumber, presetupHeadUploadData, presetupConsumerUploadKeys, presetupConsumerUploadValues, presetupSectionUploadKeys, presetupSectionUploadValues, presetupHeadResultKeys, presetupConsumerResultKeys, presetupSectionResultKeys, ref presetupHeadResultValues, ref presetupConsumerResultValues, ref presetupSectionResultValues);
 	if (response != 0)
 	{
 		printErrorText(response);
@@ -293,11 +293,11 @@ public static void test_setupUpdatePreSetup ()
 		System.Console.Write(fillWithSpace("presetupSectionUploadValues[" + i + "] (String): "));
 		presetupSectionUploadValues[i] = getInput();
 	}
-	String[] presetupConsumerResultValues;
-	String[] presetupSectionResultValues;
+	String[] presetupConsumerResultValues = null;
+	String[] presetupSectionResultValues = null;
 	// This call takes no result keys. What comes back in the two out arrays is set by the server,
 	// not by this prompt sequence.
-	response = imsapi.setupUpdatePreSetup(sessionContext, stationNumber, presetupHeadFilter, presetupHeadUploadKeys, presetupConsumerUploadKeys, presetupConsumerUploadValues, presetupSectionUploadKeys, presetupSectionUploadValues, out presetupConsumerResultValues, out presetupSectionResultValues);
+	response = imsapi.setupUpdatePreSetup(sessionContext, stationNumber, presetupHeadFilter, presetupHeadUploadKeys, presetupConsumerUploadKeys, presetupConsumerUploadValues, presetupSectionUploadKeys, presetupSectionUploadValues, ref presetupConsumerResultValues, ref presetupSectionResultValues);
 	if (response != 0)
 	{
 		printErrorText(response);
@@ -387,14 +387,14 @@ public static void test_setupGetPreSetupDetails ()
 		System.Console.Write(fillWithSpace("presetupPositionComponentResultKeys[" + i + "] (String): "));
 		presetupPositionComponentResultKeys[i] = getInput();
 	}
-	String[] presetupHeadResultValues;
-	String[] presetupConsumerResultValues;
-	String[] presetupSectionResultValues;
-	String[] presetupPositionResultValues;
-	String[] presetupPositionComponentResultValues;
+	String[] presetupHeadResultValues = null;
+	String[] presetupConsumerResultValues = null;
+	String[] presetupSectionResultValues = null;
+	String[] presetupPositionResultValues = null;
+	String[] presetupPositionComponentResultValues = null;
 	// There are five result-key groups, each with its own out array in the same order. A group
 	// asked with zero keys is still passed as an empty array, and its values may print nothing.
-	response = imsapi.setupGetPreSetupDetails(sessionContext, stationNumber, presetupHeadFilter, presetupHeadResultKeys, presetupConsumerResultKeys, presetupSectionResultKeys, presetupPositionResultKeys, presetupPositionComponentResultKeys, out presetupHeadResultValues, out presetupConsumerResultValues, out presetupSectionResultValues, out presetupPositionResultValues, out presetupPositionComponentResultValues);
+	response = imsapi.setupGetPreSetupDetails(sessionContext, stationNumber, presetupHeadFilter, presetupHeadResultKeys, presetupConsumerResultKeys, presetupSectionResultKeys, presetupPositionResultKeys, presetupPositionComponentResultKeys, ref presetupHeadResultValues, ref presetupConsumerResultValues, ref presetupSectionResultValues, ref presetupPositionResultValues, ref presetupPositionComponentResultValues);
 	if (response != 0)
 	{
 		printErrorText(response);
@@ -478,12 +478,12 @@ public static void test_setupSearchPreSetup ()
 		System.Console.Write(fillWithSpace("presetupSectionResultKeys[" + i + "] (String): "));
 		presetupSectionResultKeys[i] = getInput();
 	}
-	String[] presetupHeadResultValues;
-	String[] presetupConsumerResultValues;
-	String[] presetupSectionResultValues;
+	String[] presetupHeadResultValues = null;
+	String[] presetupConsumerResultValues = null;
+	String[] presetupSectionResultValues = null;
 	// The search takes the same filter and result-key shape as the detail lookup, but without the
 	// position groups, so only three groups come back.
-	response = imsapi.setupSearchPreSetup(sessionContext, stationNumber, presetupHeadFilter, presetupHeadResultKeys, presetupConsumerResultKeys, presetupSectionResultKeys, out presetupHeadResultValues, out presetupConsumerResultValues, out presetupSectionResultValues);
+	response = imsapi.setupSearchPreSetup(sessionContext, stationNumber, presetupHeadFilter, presetupHeadResultKeys, presetupConsumerResultKeys, presetupSectionResultKeys, ref presetupHeadResultValues, ref presetupConsumerResultValues, ref presetupSectionResultValues);
 	if (response != 0)
 	{
 		printErrorText(response);
@@ -569,11 +569,11 @@ public static void test_setupUpdatePreSetupPosition ()
 		System.Console.Write(fillWithSpace("presetupPositionComponentUploadValues[" + i + "] (String): "));
 		presetupPositionComponentUploadValues[i] = getInput();
 	}
-	String[] presetupPositionResultValues;
-	String[] presetupPositionComponentResultValues;
+	String[] presetupPositionResultValues = null;
+	String[] presetupPositionComponentResultValues = null;
 	// Position and component data are sent as parallel key and value arrays. Nothing here checks
 	// that each pair has equal lengths, so a count mismatch reaches the server as entered.
-	response = imsapi.setupUpdatePreSetupPosition(sessionContext, stationNumber, presetupHeadFilter, presetupPositionUploadKeys, presetupPositionUploadValues, presetupPositionComponentUploadKeys, presetupPositionComponentUploadValues, out presetupPositionResultValues, out presetupPositionComponentResultValues);
+	response = imsapi.setupUpdatePreSetupPosition(sessionContext, stationNumber, presetupHeadFilter, presetupPositionUploadKeys, presetupPositionUploadValues, presetupPositionComponentUploadKeys, presetupPositionComponentUploadValues, ref presetupPositionResultValues, ref presetupPositionComponentResultValues);
 	if (response != 0)
 	{
 		printErrorText(response);

@@ -69,7 +69,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
             // Only a zero result counts as success. Any other code is handed to printErrorText and
             // the method returns without printing output values, so partly filled out arrays are
             // never shown.
-            result = imsapi.setupAttachPreSetup(sessionContext, stationNumber, presetupHeadFilter, presetupAttachPositionUploadKeys, presetupAttachPositionUploadValues, presetupAttachPositionResultKeys, out presetupAttachPositionResultValues);
+            result = imsapi.setupAttachPreSetup(sessionContext, stationNumber, presetupHeadFilter, presetupAttachPositionUploadKeys, presetupAttachPositionUploadValues, presetupAttachPositionResultKeys, ref presetupAttachPositionResultValues);
             // The success branch always prints the result as 0, because any other value has
             // already returned.
             if (result != 0) {
@@ -128,7 +128,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
 
             // Both value arrays come back through out parameters, and each gets its own
             // null-tolerant print loop below.
-            result = imsapi.setupGetRequiredMaterialForPreSetup(sessionContext, stationNumber, presetupHeadFilter, presetupMaterialResultKeys, presetupMaterialAlternativeResultKeys, out presetupMaterialResultValues, out presetupMaterialAlternativeResultValues);
+            result = imsapi.setupGetRequiredMaterialForPreSetup(sessionContext, stationNumber, presetupHeadFilter, presetupMaterialResultKeys, presetupMaterialAlternativeResultKeys, ref presetupMaterialResultValues, ref presetupMaterialAlternativeResultValues);
             if (result != 0) {
                 printErrorText(result);
                 return;
@@ -194,7 +194,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
                 presetupPositionComponentResultKeys[index] = getInput();
             }
 
-            result = imsapi.setupCheckPreSetup(sessionContext, stationNumber, presetupHeadFilter, presetupHeadResultKeys, presetupPositionResultKeys, presetupPositionComponentResultKeys, out presetupHeadResultValues, out presetupPositionResultValues, out presetupPositionComponentResultValues);
+            result = imsapi.setupCheckPreSetup(sessionContext, stationNumber, presetupHeadFilter, presetupHeadResultKeys, presetupPositionResultKeys, presetupPositionComponentResultKeys, ref presetupHeadResultValues, ref presetupPositionResultValues, ref presetupPositionComponentResultValues);
             if (result != 0) {
                 printErrorText(result);
                 return;
@@ -244,7 +244,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
                 setupResultKeys[index] = getInput();
             }
 
-            result = imsapi.setupGetSetupDataBySerialNumberRef(sessionContext, stationNumber, serialSetupFilter, setupResultKeys, out setupResultValues);
+            result = imsapi.setupGetSetupDataBySerialNumberRef(sessionContext, stationNumber, serialSetupFilter, setupResultKeys, ref setupResultValues);
             if (result != 0) {
                 printErrorText(result);
                 return;
@@ -418,7 +418,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
                 serialNumberResultKeys[index] = getInput();
             }
 
-            result = imsapi.shipGetSerialNumberDataForShippingLot(sessionContext, stationNumber, lotNumber, serialNumberResultKeys, out serialNumberResultValues);
+            result = imsapi.shipGetSerialNumberDataForShippingLot(sessionContext, stationNumber, lotNumber, serialNumberResultKeys, ref serialNumberResultValues);
             if (result != 0) {
                 printErrorText(result);
                 return;
@@ -523,7 +523,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
                 shippingLotResultKeys[index] = getInput();
             }
 
-            result = imsapi.shipReuseCompletedShippingLot(sessionContext, stationNumber, functionMode, lotNumber, shippingLotResultKeys, out shippingLotResultValues);
+            result = imsapi.shipReuseCompletedShippingLot(sessionContext, stationNumber, functionMode, lotNumber, shippingLotResultKeys, ref shippingLotResultValues);
             if (result != 0) {
                 printErrorText(result);
                 return;
@@ -566,7 +566,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
                 shippingLotResultKeys[index] = getInput();
             }
 
-            result = imsapi.shipGetShippingLotInfo(sessionContext, stationNumber, shippingLotFilters, shippingLotResultKeys, out shippingLotResultValues);
+            result = imsapi.shipGetShippingLotInfo(sessionContext, stationNumber, shippingLotFilters, shippingLotResultKeys, ref shippingLotResultValues);
             if (result != 0) {
                 printErrorText(result);
                 return;
@@ -662,7 +662,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
             Console.Write(fillWithSpace("bookDate (long): "));
             bookDate = long.Parse(getInput());
 
-            result = imsapi.shipRemoveChildLots(sessionContext, stationNumber, lotNumberParent, lotNumbersChild, bookDate, out resultArray);
+            result = imsapi.shipRemoveChildLots(sessionContext, stationNumber, lotNumberParent, lotNumbersChild, bookDate, ref resultArray);
             if (result != 0) {
                 printErrorText(result);
                 return;

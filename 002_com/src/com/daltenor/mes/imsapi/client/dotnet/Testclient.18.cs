@@ -213,12 +213,13 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             string[] placementKeys = AskArray("smtPlacementKeys");
             string[] placementValues = AskArray("smtPlacementValues");
 
-            // The result arrays are out parameters set by the call. There is no result array for
+            // The result arrays are ref parameters set by the call. There is no result array for
             // placements, so only three groups are printed below.
+            string[] setupHeaderResultValues = null, serialNumberResultValues = null, eventResultValues = null;
             int result = imsapi.smtSetupData(sessionContext, stationNumber, functionMode,
-                setupHeaderKeys, setupHeaderValues, out string[] setupHeaderResultValues,
-                serialNumberKeys, serialNumberValues, out string[] serialNumberResultValues,
-                eventKeys, eventValues, out string[] eventResultValues,
+                setupHeaderKeys, setupHeaderValues, ref setupHeaderResultValues,
+                serialNumberKeys, serialNumberValues, ref serialNumberResultValues,
+                eventKeys, eventValues, ref eventResultValues,
                 placementKeys, placementValues);
             // A nonzero code prints the error text and skips the output, so the result arrays are
             // never read after a failure.
@@ -262,9 +263,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             string[] uploadKeys = AskArray("materialBinUploadKeys");
             string[] uploadValues = AskArray("materialBinUploadValues");
 
-            // resultValues comes back through out, and the loop below tests it for null before
+            // resultValues comes back through ref, and the loop below tests it for null before
             // reading it.
-            int result = imsapi.smtCheckMaterialBin(sessionContext, stationNumber, uploadKeys, uploadValues, out string[] resultValues);
+            string[] resultValues = null;
+            int result = imsapi.smtCheckMaterialBin(sessionContext, stationNumber, uploadKeys, uploadValues, ref resultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -320,12 +322,13 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             string[] serialNumberStateResultKeys = AskArray("serialNumberStateResultKeys");
             string[] recipeResultKeys = AskArray("recipeResultKeys");
 
-            // Every result array is an out parameter, and ShowArray tolerates a null one.
+            // Every result array is a ref parameter, and ShowArray tolerates a null one.
+            string[] serialNoCheckResultValues = null, logInfoResultValues = null, serialNumberStateResultValues = null, recipeResultValues = null;
             int result = imsapi.smtSerialNumberCheckIn(sessionContext, stationNumber,
-                serialNoCheckUploadKeys, serialNoCheckUploadValues, out string[] serialNoCheckResultValues,
-                logInfoUploadKeys, logInfoUploadValues, out string[] logInfoResultValues,
-                serialNumberStateResultKeys, out string[] serialNumberStateResultValues,
-                recipeResultKeys, out string[] recipeResultValues);
+                serialNoCheckUploadKeys, serialNoCheckUploadValues, ref serialNoCheckResultValues,
+                logInfoUploadKeys, logInfoUploadValues, ref logInfoResultValues,
+                serialNumberStateResultKeys, ref serialNumberStateResultValues,
+                recipeResultKeys, ref recipeResultValues);
             if (result != 0)
             {
                 printErrorText(result);

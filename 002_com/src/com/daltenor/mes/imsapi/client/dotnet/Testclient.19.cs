@@ -1,5 +1,4 @@
 using System;
-using Newtonsoft.Json;
 using com.daltenor.mes.imsapi.domain.container;
 
 namespace  com.daltenor.mes.imsapi.client.dotnet
@@ -141,19 +140,19 @@ namespace  com.daltenor.mes.imsapi.client.dotnet
                 trnBookDate,
                 trnWorkStepKeys,
                 trnWorkStepValues,
-                out trnWorkStepResults,
+                ref trnWorkStepResults,
                 trnVarUploadKeys,
                 trnVarUploadValues,
-                out trnVarUploadResults,
+                ref trnVarUploadResults,
                 trnVarFailUploadKeys,
                 trnVarFailUploadValues,
-                out trnVarFailUploadResults,
+                ref trnVarFailUploadResults,
                 trnAttribUploadKeys,
                 trnAttribUploadValues,
-                out trnAttribUploadResults,
+                ref trnAttribUploadResults,
                 trnAttribFailUploadKeys,
                 trnAttribFailUploadValues,
-                out trnAttribFailUploadResults);
+                ref trnAttribFailUploadResults);
             // On a nonzero return the error text is printed and the method leaves. The out arrays
             // are not printed then, even if the call filled some of them.
             if (ret != 0)
@@ -237,7 +236,7 @@ namespace  com.daltenor.mes.imsapi.client.dotnet
                 trnAllMergedPartsVisible,
                 trnCheckMultipleBoard,
                 trnMergePartsResultKeys,
-                out trnMergePartsResultValues);
+                ref trnMergePartsResultValues);
             if (ret != 0)
             {
                 printErrorText(ret);
@@ -296,7 +295,7 @@ namespace  com.daltenor.mes.imsapi.client.dotnet
                 trnStationNumber,
                 trnMergedPartsFilters,
                 trnMergePartsResultKeys,
-                out trnMergePartsResultValues);
+                ref trnMergePartsResultValues);
             if (ret != 0)
             {
                 printErrorText(ret);
@@ -353,7 +352,7 @@ namespace  com.daltenor.mes.imsapi.client.dotnet
                 trnResolveDirection,
                 trnResolveLevel,
                 trnMergePartsResultKeys,
-                out trnMergePartsResultValues);
+                ref trnMergePartsResultValues);
             if (ret != 0)
             {
                 printErrorText(ret);
@@ -409,7 +408,7 @@ namespace  com.daltenor.mes.imsapi.client.dotnet
                 trnSerialNumber,
                 trnSerialNumberPos,
                 trnSerialNumberStateResultKeys,
-                out trnSerialNumberStateResultValues);
+                ref trnSerialNumberStateResultValues);
             if (ret != 0)
             {
                 printErrorText(ret);
@@ -459,7 +458,7 @@ namespace  com.daltenor.mes.imsapi.client.dotnet
                 trnSerialNumberMaster,
                 trnSerialNumberMasterPos,
                 trnCheckMultiBoard,
-                out trnSerialNumberStateDataArray);
+                ref trnSerialNumberStateDataArray);
             if (ret != 0)
             {
                 printErrorText(ret);
@@ -551,7 +550,7 @@ namespace  com.daltenor.mes.imsapi.client.dotnet
                 trnStationNumber,
                 trnLineFlag,
                 trnWorkorderResultKeys,
-                out trnWorkorderResultValues);
+                ref trnWorkorderResultValues);
             if (ret != 0)
             {
                 printErrorText(ret);
@@ -594,7 +593,7 @@ namespace  com.daltenor.mes.imsapi.client.dotnet
                 sessionContext,
                 trnStationNumber,
                 trnStationSettingResultKeys,
-                out trnStationSettingResultValues);
+                ref trnStationSettingResultValues);
             if (ret != 0)
             {
                 printErrorText(ret);
@@ -643,7 +642,7 @@ namespace  com.daltenor.mes.imsapi.client.dotnet
                 trnSerialNumber,
                 trnSerialNumberPos,
                 trnSerialNumberResultKeys,
-                out trnSerialNumberResultValues);
+                ref trnSerialNumberResultValues);
             if (ret != 0)
             {
                 printErrorText(ret);
@@ -700,7 +699,7 @@ namespace  com.daltenor.mes.imsapi.client.dotnet
                 trnSerialNumberPos,
                 trnCheckProcessStep,
                 trnUploadInfoResultKeys,
-                out trnUploadInfoResultValues);
+                ref trnUploadInfoResultValues);
             if (ret != 0)
             {
                 printErrorText(ret);

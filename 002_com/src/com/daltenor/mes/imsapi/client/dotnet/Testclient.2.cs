@@ -87,10 +87,10 @@ internal partial class Testclient : IMSApiDotNetTestclientBase
         result = imsapi.attribGetAttributeClass(sessionContext, 
                     stationNumber, 
                     attributeClassFilter, 
-                    classResultKeys, out classResultValues, 
-                    classTypeResultKeys, out classTypeResultValues, 
-                    classItemResultKeys, out classItemResultValues, 
-                    classItemConditionResultKeys, out classItemConditionResultValues);
+                    classResultKeys, ref classResultValues, 
+                    classTypeResultKeys, ref classTypeResultValues, 
+                    classItemResultKeys, ref classItemResultValues, 
+                    classItemConditionResultKeys, ref classItemConditionResultValues);
         // Any nonzero result is treated as failure: the error text is printed and nothing else is
         // shown, so out arrays from a failed call are never read.
         if (result != 0) {
@@ -164,7 +164,7 @@ internal partial class Testclient : IMSApiDotNetTestclientBase
         result = imsapi.attribGetAttributeCondition(sessionContext, 
                     stationNumber, 
                     attributeConditionFilter, 
-                    conditionResultKeys, out conditionResultValues);
+                    conditionResultKeys, ref conditionResultValues);
         if (result != 0) {
             printErrorText( result );
             return;
@@ -218,7 +218,7 @@ internal partial class Testclient : IMSApiDotNetTestclientBase
         result = imsapi.attribCreateAttributeCondition(sessionContext, 
                     stationNumber, 
                     conditionKeys, 
-                    conditionValues, out conditionResultValues);
+                    conditionValues, ref conditionResultValues);
         if (result != 0) {
             printErrorText( result );
             return;
@@ -283,7 +283,7 @@ internal partial class Testclient : IMSApiDotNetTestclientBase
                     stationNumber, 
                     attributeCodeFilter, 
                     conditionKeys, 
-                    conditionValues, out conditionResultValues);
+                    conditionValues, ref conditionResultValues);
         if (result != 0) {
             printErrorText( result );
             return;
@@ -336,7 +336,7 @@ internal partial class Testclient : IMSApiDotNetTestclientBase
         result = imsapi.attribRemoveAttributeClassValue(sessionContext, 
                     stationNumber, 
                     attributeRemoveKeys, 
-                    attributeRemoveValues, out attributeRemoveResult);
+                    attributeRemoveValues, ref attributeRemoveResult);
         if (result != 0) {
             printErrorText( result );
             return;
@@ -453,7 +453,7 @@ internal partial class Testclient : IMSApiDotNetTestclientBase
                     attributeClassCreateFilter, 
                     classCreateKeys, 
                     classCreateValues, 
-                    classCreateResultKeys, out classCreateResultValues);
+                    classCreateResultKeys, ref classCreateResultValues);
         if (result != 0) {
             printErrorText( result );
             return;
@@ -518,7 +518,7 @@ internal partial class Testclient : IMSApiDotNetTestclientBase
                     stationNumber, 
                     attributeClassManageAttributeFilter, 
                     classAttributeKeys, 
-                    classAttributeValues, out classAttributeResultValues);
+                    classAttributeValues, ref classAttributeResultValues);
         if (result != 0) {
             printErrorText( result );
             return;
@@ -583,7 +583,7 @@ internal partial class Testclient : IMSApiDotNetTestclientBase
                     stationNumber, 
                     attributeClassManageAttributeFilter, 
                     classConditionKeys, 
-                    classConditionValues, out classConditionResultValues);
+                    classConditionValues, ref classConditionResultValues);
         if (result != 0) {
             printErrorText( result );
             return;
@@ -635,7 +635,7 @@ internal partial class Testclient : IMSApiDotNetTestclientBase
         result = imsapi.attribCreateAttributeCode(sessionContext, 
                     stationNumber, 
                     codeKeys, 
-                    codeValues, out codeResultValues);
+                    codeValues, ref codeResultValues);
         if (result != 0) {
             printErrorText( result );
             return;
@@ -687,7 +687,7 @@ internal partial class Testclient : IMSApiDotNetTestclientBase
         result = imsapi.attribUpdateAttributeCode(sessionContext, 
                     stationNumber, 
                     codeKeys, 
-                    codeValues, out codeResultValues);
+                    codeValues, ref codeResultValues);
         if (result != 0) {
             printErrorText( result );
             return;
@@ -752,8 +752,8 @@ internal partial class Testclient : IMSApiDotNetTestclientBase
         result = imsapi.attribGetAttributeCode(sessionContext, 
                     stationNumber, 
                     attributeCodeFilter, 
-                    codeResultKeys, out codeResultValues, 
-                    conditionResultKeys, out conditionResultValues);
+                    codeResultKeys, ref codeResultValues, 
+                    conditionResultKeys, ref conditionResultValues);
         if (result != 0) {
             printErrorText( result );
             return;

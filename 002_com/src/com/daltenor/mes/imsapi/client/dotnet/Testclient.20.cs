@@ -24,7 +24,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             serialNumberRef = getInput();
             Console.Write(fillWithSpace("serialNumberRefPos (String): "));
             serialNumberRefPos = getInput();
-            resultValue = imsapi.trGetSerialNumberBySerialNumberRef(sessionContext, stationNumber, serialNumberRef, serialNumberRefPos, out serialNumberArray);
+            resultValue = imsapi.trGetSerialNumberBySerialNumberRef(sessionContext, stationNumber, serialNumberRef, serialNumberRefPos, ref serialNumberArray);
 
             // A nonzero result is treated as failure. Only the error text is printed and the out
             // array is never read, so success-only values are not shown after a failed call.
@@ -166,7 +166,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             // Key and value arrays are sized by separate prompts, so nothing here makes their
             // lengths match or lines up keys with values by index. Whatever pairing rule applies
             // is left to trUploadState.
-            resultValue = imsapi.trUploadState(sessionContext, stationNumber, processLayer, serialNumberRef, serialNumberRefPos, serialNumberState, duplicateSerialNumber, bookDate, cycleTime, serialNumberUploadKeys, serialNumberUploadValues, out serialNumberResultValues);
+            resultValue = imsapi.trUploadState(sessionContext, stationNumber, processLayer, serialNumberRef, serialNumberRefPos, serialNumberState, duplicateSerialNumber, bookDate, cycleTime, serialNumberUploadKeys, serialNumberUploadValues, ref serialNumberResultValues);
 
             if (resultValue != 0)
             {
@@ -204,7 +204,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             partNumber = getInput();
             Console.Write(fillWithSpace("numberOfRecords (int): "));
             numberOfRecords = Int32.Parse(getInput());
-            resultValue = imsapi.trGetNextSerialNumber(sessionContext, stationNumber, workOrderNumber, partNumber, numberOfRecords, out serialNumberArray);
+            resultValue = imsapi.trGetNextSerialNumber(sessionContext, stationNumber, workOrderNumber, partNumber, numberOfRecords, ref serialNumberArray);
 
             if (resultValue != 0)
             {
@@ -316,7 +316,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             // measureKeys/measureValues, failureKeys/failureValues and
             // failureSlipKeys/failureSlipValues are each sized by their own prompt. Unequal
             // lengths are passed through unchanged, with no check in this method.
-            resultValue = imsapi.trUploadFailureAndResultData(sessionContext, stationNumber, processLayer, serialNumberRef, serialNumberRefPos, serialNumberState, duplicateSerialNumber, cycleTime, bookDate, measureKeys, measureValues, out measureResultValues, failureKeys, failureValues, out failureResultValues, failureSlipKeys, failureSlipValues, out failureSlipResultValues);
+            resultValue = imsapi.trUploadFailureAndResultData(sessionContext, stationNumber, processLayer, serialNumberRef, serialNumberRefPos, serialNumberState, duplicateSerialNumber, cycleTime, bookDate, measureKeys, measureValues, ref measureResultValues, failureKeys, failureValues, ref failureResultValues, failureSlipKeys, failureSlipValues, ref failureSlipResultValues);
 
             if (resultValue != 0)
             {
@@ -420,7 +420,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             // Only the key arrays are entered here. Each result-value array comes back through an
             // out parameter, so its length is set by the call and may differ from the number of
             // keys requested.
-            resultValue = imsapi.trGetSerialNumberHistoryData(sessionContext, stationNumber, serialNumber, serialNumberPos, processLayer, desolvingSerialNumber, desolvingLevel, bookingResultKeys, out bookingResultValues, failureDataResultKeys, out failureDataResultValues, failureSlipDataResultKeys, out failureSlipDataResultValues, measureDataResultKeys, out measureDataResultValues, out workOrderNumber, out partNumber, out customerPartNumber, out partDesc, out quantity, out lastReportDate, out lotNumber, out isLocked);
+            resultValue = imsapi.trGetSerialNumberHistoryData(sessionContext, stationNumber, serialNumber, serialNumberPos, processLayer, desolvingSerialNumber, desolvingLevel, bookingResultKeys, ref bookingResultValues, failureDataResultKeys, ref failureDataResultValues, failureSlipDataResultKeys, ref failureSlipDataResultValues, measureDataResultKeys, ref measureDataResultValues, ref workOrderNumber, ref partNumber, ref customerPartNumber, ref partDesc, ref quantity, ref lastReportDate, ref lotNumber, ref isLocked);
 
             if (resultValue != 0)
             {
@@ -552,7 +552,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 productQuantityResultKeys[i] = getInput();
             }
             // functionMode is passed through as typed. Its meaning is not checked or limited here.
-            resultValue = imsapi.trGetProductQuantity(sessionContext, stationNumber, processLayer, functionMode, workorderFilters, filterDataArray, productQuantityResultKeys, out productQuantityResultValues);
+            resultValue = imsapi.trGetProductQuantity(sessionContext, stationNumber, processLayer, functionMode, workorderFilters, filterDataArray, productQuantityResultKeys, ref productQuantityResultValues);
 
             if (resultValue != 0)
             {

@@ -123,10 +123,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             int recipeVersionMode = askInt("recipeVersionMode (int): ");
             string[] resultUploadKeys = askTextArray("resultUploadKeys");
             string[] resultUploadValues = askTextArray("resultUploadValues");
-            string[] resultValues;
+            string[] resultValues = null;
             int result = imsapi.trUploadResultDataAndRecipe(sessionContext, stationNumber, processLayer, recipeVersionId,
                 serialNumberRef, serialNumberRefPos, serialNumberState, duplicateSerialNumber, bookDate, cycleTime,
-                recipeVersionMode, resultUploadKeys, resultUploadValues, out resultValues);
+                recipeVersionMode, resultUploadKeys, resultUploadValues, ref resultValues);
             // Any nonzero return is treated as failure: only the error text is printed and the out
             // array is not shown.
             if (result != 0)
@@ -155,10 +155,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             int serialUnitTrace = askInt("serialUnitTrace (int): ");
             string[] stationResultUploadKeys = askTextArray("stationResultUploadKeys");
             string[] stationResultUploadValues = askTextArray("stationResultUploadValues");
-            string[] stationResultValues;
+            string[] stationResultValues = null;
             int result = imsapi.trUploadStationResult(sessionContext, stationNumber, partNumber, bomVersion, bomIndex,
                 bomVersionErp, workOrderNumber, bookDate, serialUnitTrace, stationResultUploadKeys,
-                stationResultUploadValues, out stationResultValues);
+                stationResultUploadValues, ref stationResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -246,10 +246,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             string serialNumber = askText("serialNumber (String): ");
             int processLayer = askInt("processLayer (int): ");
             int model = askInt("model (int): ");
-            int resultPaa;
-            string infoText;
+            int resultPaa = 0;
+            string infoText = "";
             int result = imsapi.trTestPaa(sessionContext, stationNumber, serialNumber, processLayer, model,
-                out resultPaa, out infoText);
+                ref resultPaa, ref infoText);
             if (result != 0)
             {
                 printErrorText(result);
@@ -269,11 +269,11 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             string serialNumber = askText("serialNumber (String): ");
             int processLayer = askInt("processLayer (int): ");
             int model = askInt("model (int): ");
-            int resultCp;
-            int resultCpk;
-            string infoText;
+            int resultCp = 0;
+            int resultCpk = 0;
+            string infoText = "";
             int result = imsapi.trTestSpa(sessionContext, stationNumber, serialNumber, processLayer, model,
-                out resultCp, out resultCpk, out infoText);
+                ref resultCp, ref resultCpk, ref infoText);
             if (result != 0)
             {
                 printErrorText(result);
@@ -292,9 +292,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             // plain string array afterwards.
             KeyValue[] workorderFilter = askKeyValueArray("workorderFilter");
             string[] workorderResultKeys = askTextArray("workorderResultKeys");
-            string[] workorderResultValues;
+            string[] workorderResultValues = null;
             int result = imsapi.trGetWorkOrderForStation(sessionContext, stationNumber, workorderFilter,
-                workorderResultKeys, out workorderResultValues);
+                workorderResultKeys, ref workorderResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -318,10 +318,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             int onlyLastEntry = askInt("onlyLastEntry (int): ");
             KeyValue[] resultDataFilters = askKeyValueArray("resultDataFilters");
             string[] resultDataKeys = askTextArray("resultDataKeys");
-            string[] resultDataValues;
+            string[] resultDataValues = null;
             int result = imsapi.trGetResultDataForSerialNumber(sessionContext, stationNumber, processLayer, serialNumber,
                 serialNumberPos, type, name, allProductEntries, onlyLastEntry, resultDataFilters, resultDataKeys,
-                out resultDataValues);
+                ref resultDataValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -344,10 +344,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             int confirmFlag = askInt("confirmFlag (int): ");
             int sortFlag = askInt("sortFlag (int): ");
             string[] serialNumberResultKeys = askTextArray("serialNumberResultKeys");
-            string[] serialNumberResultValues;
+            string[] serialNumberResultValues = null;
             int result = imsapi.trGetSerialNumberForWorkOrderAndWorkstep(sessionContext, stationNumber, processLayer,
                 workOrderNumber, sequenceType, workstepNumber, multiplePanel, state, maxRows, confirmFlag, sortFlag,
-                serialNumberResultKeys, out serialNumberResultValues);
+                serialNumberResultKeys, ref serialNumberResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -383,11 +383,11 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             string serialNumber = askText("serialNumber (String): ");
             string serialNumberPos = askText("serialNumberPos (String): ");
             string serialNumberPoolName = askText("serialNumberPoolName (String): ");
-            int state;
-            string partNumber;
-            string workOrderNumber;
+            int state = 0;
+            string partNumber = "";
+            string workOrderNumber = "";
             int result = imsapi.trAddSerialNumberToSerialNumberPool(sessionContext, stationNumber, serialNumber,
-                serialNumberPos, serialNumberPoolName, out state, out partNumber, out workOrderNumber);
+                serialNumberPos, serialNumberPoolName, ref state, ref partNumber, ref workOrderNumber);
             if (result != 0)
             {
                 printErrorText(result);

@@ -72,7 +72,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
 
 			// The result values array is filled by the server, so its length and order follow the
 			// requested keys as the API returns them, not anything enforced here.
-			result = imsapi.trGetSerialNumberPoolInfo(sessionContext, stationNumber, serialNumberPoolName, workOrderInfo, poolInfoResultKeys, out poolInfoResultValues, out changeOrder, out partNumber, out erpBomIndex, out infoTxtChangeOrder, out infoTxtSnrPool, out qtyAssignedSerialNumbers, out qtyIdentifiedSerialNumbers, out qtyCOAssignedSerialNumbers, out snrPoolState, out snrPoolDescription);
+			result = imsapi.trGetSerialNumberPoolInfo(sessionContext, stationNumber, serialNumberPoolName, workOrderInfo, poolInfoResultKeys, ref poolInfoResultValues, ref changeOrder, ref partNumber, ref erpBomIndex, ref infoTxtChangeOrder, ref infoTxtSnrPool, ref qtyAssignedSerialNumbers, ref qtyIdentifiedSerialNumbers, ref qtyCOAssignedSerialNumbers, ref snrPoolState, ref snrPoolDescription);
 
 			if (result != 0) {
 				printErrorText(result);
@@ -147,7 +147,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
 
 			// serialNumberPoolName is passed in and outSerialNumberPoolName is returned
 			// separately, so both are printed to show which pool the server actually used.
-			result = imsapi.trGetPoolSerialNumber(sessionContext, stationNumber, serialNumberPoolName, serialNumber, serialNumberPos, startPosition, maxRowCount, processingStateFlag, snrStateFlag, poolSerialNumberResultKeys, out poolSerialNumberResultValues, out hasMore, out outSerialNumberPoolName);
+			result = imsapi.trGetPoolSerialNumber(sessionContext, stationNumber, serialNumberPoolName, serialNumber, serialNumberPos, startPosition, maxRowCount, processingStateFlag, snrStateFlag, poolSerialNumberResultKeys, ref poolSerialNumberResultValues, ref hasMore, ref outSerialNumberPoolName);
 
 			if (result != 0) {
 				printErrorText(result);
@@ -192,7 +192,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
 			}
 
 
-			result = imsapi.trGetPools(sessionContext, stationNumber, serialNumberPoolName, changeOrder, snrPoolState, serialNumberPoolResultKeys, out serialNumberPoolResultValues);
+			result = imsapi.trGetPools(sessionContext, stationNumber, serialNumberPoolName, changeOrder, snrPoolState, serialNumberPoolResultKeys, ref serialNumberPoolResultValues);
 
 			if (result != 0) {
 				printErrorText(result);
@@ -271,7 +271,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
 
 			// serialNumberPoolResults is printed only when the call returns zero, so per-entry
 			// results of a failed batch are not visible from this client.
-			result = imsapi.trAddSerialNumberToPool(sessionContext, stationNumber, serialNumberPoolName, serialNumberPoolKeys, serialNumberPoolValues, out serialNumberPoolResults);
+			result = imsapi.trAddSerialNumberToPool(sessionContext, stationNumber, serialNumberPoolName, serialNumberPoolKeys, serialNumberPoolValues, ref serialNumberPoolResults);
 
 			if (result != 0) {
 				printErrorText(result);
@@ -415,7 +415,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
 
 			// Inputs and outputs are interleaved in this signature, each key array being followed
 			// by its out array, unlike the other calls, where all inputs come before the outputs.
-			result = imsapi.trGetTestplanData(sessionContext, stationNumber, serialNumber, serialNumberPos, processLayer, workorderNumber, testplanFilters, varParamResultKeys, out varParamResultValues, varFailCodeResultKeys, out varFailCodeResultValues, attribParamResultKeys, out attribParamResultValues, attribParamValueResultKeys, out attribParamValueResultValues, attribFailCodeResultKeys, out attribFailCodeResultValues);
+			result = imsapi.trGetTestplanData(sessionContext, stationNumber, serialNumber, serialNumberPos, processLayer, workorderNumber, testplanFilters, varParamResultKeys, ref varParamResultValues, varFailCodeResultKeys, ref varFailCodeResultValues, attribParamResultKeys, ref attribParamResultValues, attribParamValueResultKeys, ref attribParamValueResultValues, attribFailCodeResultKeys, ref attribFailCodeResultValues);
 
 			if (result != 0) {
 				printErrorText(result);
@@ -482,7 +482,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
 			}
 
 
-			result = imsapi.trGetNextProductionStep(sessionContext, stationNumber, serialNumber, serialNumberPos, functionMode, stateCheck, confirmFlag, productionStepResultKeys, out productionStepResultValues);
+			result = imsapi.trGetNextProductionStep(sessionContext, stationNumber, serialNumber, serialNumberPos, functionMode, stateCheck, confirmFlag, productionStepResultKeys, ref productionStepResultValues);
 
 			if (result != 0) {
 				printErrorText(result);
@@ -536,7 +536,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
 			}
 
 
-			result = imsapi.trSimulateMerge(sessionContext, stationNumber, serialNumberMaster, serialNumberMasterPos, workorderNumberMaster, serialNumberSlave, serialNumberSlavePos, workorderNumberSlave, simulateMergeResultKeys, out simulateMergeResultValues);
+			result = imsapi.trSimulateMerge(sessionContext, stationNumber, serialNumberMaster, serialNumberMasterPos, workorderNumberMaster, serialNumberSlave, serialNumberSlavePos, workorderNumberSlave, simulateMergeResultKeys, ref simulateMergeResultValues);
 
 			if (result != 0) {
 				printErrorText(result);
@@ -609,7 +609,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
 			}
 
 
-			result = imsapi.trGetStationResult(sessionContext, stationNumber, workorderNumber, partNumber, bomVersion, bomIndex, bomVersionErp, fromDate, toDate, measurementNames, functionMode, stationResultKeys, out stationResultValues);
+			result = imsapi.trGetStationResult(sessionContext, stationNumber, workorderNumber, partNumber, bomVersion, bomIndex, bomVersionErp, fromDate, toDate, measurementNames, functionMode, stationResultKeys, ref stationResultValues);
 
 			if (result != 0) {
 				printErrorText(result);

@@ -27,7 +27,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			float cycleTime = 0.0F;
 			string[] activityDataKeys;
 			string[] activityDataValues;
-			string[] activityDataResults;
+			string[] activityDataResults = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = getInput();
@@ -91,7 +91,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 	                cycleTime,
 	                activityDataKeys,
 	                activityDataValues,
-	                out activityDataResults);
+	                ref activityDataResults);
 			
 
 			// Check return code. If it is not 0 --> an error occured
@@ -130,7 +130,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			string serialNumberRefPos = "";
 			KeyValue[] activityFilter;
 			string[] activityDataResultKeys;
-			string[] activityDataResultValues;
+			string[] activityDataResultValues = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = getInput();
@@ -175,7 +175,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 	                serialNumberRefPos,
 	                activityFilter,
 	                activityDataResultKeys,
-	                out activityDataResultValues);
+	                ref activityDataResultValues);
 			
 
 			// Check return code. If it is not 0 --> an error occured
@@ -206,7 +206,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			string stationNumber = "";
 			KeyValue[] trGetTopFailuresFilter;
 			string[] topFailuresResultKeys;
-			string[] topFailuresResultValues;
+			string[] topFailuresResultValues = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = getInput();
@@ -241,7 +241,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 	                stationNumber,
 	                trGetTopFailuresFilter,
 	                topFailuresResultKeys,
-	                out topFailuresResultValues);
+	                ref topFailuresResultValues);
 			
 
 			// Check return code. If it is not 0 --> an error occured
@@ -274,8 +274,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			KeyValue[] repairHistoryFilter;
 			string[] failureDataResultKey;
 			string[] failureSlipDataResultKey;
-			string[] failureDataResultValues;
-			string[] failureSlipDataResultValues;
+			string[] failureDataResultValues = null;
+			string[] failureSlipDataResultValues = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = getInput();
@@ -326,8 +326,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 	                repairHistoryFilter,
 	                failureDataResultKey,
 	                failureSlipDataResultKey,
-	                out failureDataResultValues,
-	                out failureSlipDataResultValues);
+	                ref failureDataResultValues,
+	                ref failureSlipDataResultValues);
 			
 
 			// Check return code. If it is not 0 --> an error occured
@@ -366,7 +366,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			string stationNumber = "";
 			KeyValue[] mergedHistoryFilters;
 			string[] mergedHistoryResultKeys;
-			string[] mergedHistoryResultValues;
+			string[] mergedHistoryResultValues = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = getInput();
@@ -401,7 +401,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 	                stationNumber,
 	                mergedHistoryFilters,
 	                mergedHistoryResultKeys,
-	                out mergedHistoryResultValues);
+	                ref mergedHistoryResultValues);
 			
 
 			// Check return code. If it is not 0 --> an error occured
@@ -434,10 +434,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			KeyValue[] uploadMasterSerialNumberKeys;
 			string[] uploadSlaveSerialNumberKeys;
 			string[] uploadSlaveSerialNumberValues;
-			string[] uploadSlaveSerialNumberResults;
+			string[] uploadSlaveSerialNumberResults = null;
 			string[] uploadFailuresForSlaveSerialNumberKeys;
 			string[] uploadFailuresForSlaveSerialNumberValues;
-			string[] uploadFailuresForSlaveSerialNumberResults;
+			string[] uploadFailuresForSlaveSerialNumberResults = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = getInput();
@@ -507,10 +507,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 	                uploadMasterSerialNumberKeys,
 	                uploadSlaveSerialNumberKeys,
 	                uploadSlaveSerialNumberValues,
-	                out uploadSlaveSerialNumberResults,
+	                ref uploadSlaveSerialNumberResults,
 	                uploadFailuresForSlaveSerialNumberKeys,
 	                uploadFailuresForSlaveSerialNumberValues,
-	                out uploadFailuresForSlaveSerialNumberResults);
+	                ref uploadFailuresForSlaveSerialNumberResults);
 			
 
 			// Check return code. If it is not 0 --> an error occured
@@ -550,7 +550,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			string serialNumberPoolName = "";
 			string[] poolSerialNumberKeys;
 			string[] poolSerialNumberValues;
-			string[] poolSerialNumberResults;
+			string[] poolSerialNumberResults = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = getInput();
@@ -584,7 +584,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 	                serialNumberPoolName,
 	                poolSerialNumberKeys,
 	                poolSerialNumberValues,
-	                out poolSerialNumberResults);
+	                ref poolSerialNumberResults);
 			
 
 			// Check return code. If it is not 0 --> an error occured
@@ -619,7 +619,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			int functionMode = 0;
 			string[] splitPanelKeys;
 			string[] splitPanelValues;
-			string[] splitPanelResults;
+			string[] splitPanelResults = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = getInput();
@@ -661,7 +661,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 	                functionMode,
 	                splitPanelKeys,
 	                splitPanelValues,
-	                out splitPanelResults);
+	                ref splitPanelResults);
 			
 
 			// Check return code. If it is not 0 --> an error occured
@@ -700,8 +700,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			string[] workOrderResultKeys;
 			string[] serialNumberUploadKeys;
 			string[] serialNumberUploadValues;
-			string[] workOrderResultValues;
-			string[] serialNumberResultValues;
+			string[] workOrderResultValues = null;
+			string[] serialNumberResultValues = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = getInput();
@@ -773,10 +773,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 	                cycleTime,
 	                workOrderUploadData,
 	                workOrderResultKeys,
-	                out workOrderResultValues,
+	                ref workOrderResultValues,
 	                serialNumberUploadKeys,
 	                serialNumberUploadValues,
-	                out serialNumberResultValues);
+	                ref serialNumberResultValues);
 			
 
 			// Check return code. If it is not 0 --> an error occured
@@ -816,7 +816,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			KeyValue[] orderClusterSerialnumberHeader;
 			string[] orderClusterSerialnumberAssignKeys;
 			string[] orderClusterSerialnumberAssignValues;
-			string[] orderClusterSerialnumberAssignResultValues;
+			string[] orderClusterSerialnumberAssignResultValues = null;
 
 			Console.Write(fillWithSpace("stationNumber (String): "));
 			stationNumber = getInput();
@@ -864,7 +864,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 	                orderClusterSerialnumberHeader,
 	                orderClusterSerialnumberAssignKeys,
 	                orderClusterSerialnumberAssignValues,
-	                out orderClusterSerialnumberAssignResultValues);
+	                ref orderClusterSerialnumberAssignResultValues);
 			
 
 			// Check return code. If it is not 0 --> an error occured

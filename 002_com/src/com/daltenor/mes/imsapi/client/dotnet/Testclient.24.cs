@@ -9,19 +9,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
     /// input contract: piped or scripted input must supply answers in the same order, or later
     /// values land in the wrong parameters.
     /// </summary>
-    class Testclient : IMSApiDotNetTestclientBase
+    partial class Testclient : IMSApiDotNetTestclientBase
     {
-        /// <summary>
-        /// Shared by every test_ method and used as is. It must hold a connected API instance
-        /// before any test runs, or the call throws a NullReferenceException.
-        /// </summary>
-        private static IIMSApiDotNet imsapi;
-        /// <summary>
-        /// Session passed unchanged to every call, so all tests run under the same login and
-        /// station context that was set up for it.
-        /// </summary>
-        private static com.daltenor.mes.imsapi.domain.container.IMSApiSessionContextStruct sessionContext;
-
         /// <summary>
         /// Sends one station number and a list of key/value pairs to trActivateOrderCluster. It
         /// prints only the error code, because this call returns no result arrays.
@@ -66,7 +55,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // On failure the method stops after printing the error text, so no partial results are
             // shown.
-            if (error != IMSApiError.IMSAPI_NO_ERROR)
+            if (error != IMSApiDotNetConstants.RES_OK)
             {
                 printErrorText(error);
                 return;
@@ -111,9 +100,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // stationMultiSettingsResultValues is assigned only by this call. Its length is not
             // checked against the number of keys requested.
-            error = imsapi.trGetMultiStationSettings(sessionContext, stationNumber, stationMultiSettingsResultKeys, out stationMultiSettingsResultValues);
+            error = imsapi.trGetMultiStationSettings(sessionContext, stationNumber, stationMultiSettingsResultKeys, ref stationMultiSettingsResultValues);
 
-            if (error != IMSApiError.IMSAPI_NO_ERROR)
+            if (error != IMSApiDotNetConstants.RES_OK)
             {
                 printErrorText(error);
                 return;
@@ -167,7 +156,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             // The call has no out parameter. Success is shown only through the returned code.
             error = imsapi.trActivateWorkstep(sessionContext, stationNumber, activateWorkstepKeys);
 
-            if (error != IMSApiError.IMSAPI_NO_ERROR)
+            if (error != IMSApiDotNetConstants.RES_OK)
             {
                 printErrorText(error);
                 return;
@@ -234,9 +223,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // Argument order follows the prompts: keys, values, result keys, then the out result
             // values.
-            error = imsapi.trSerialNumberPassing(sessionContext, stationNumber, serialNumberPassingKeys, serialNumberPassingValues, serialNumberPassingResultKeys, out serialNumberPassingResultValues);
+            error = imsapi.trSerialNumberPassing(sessionContext, stationNumber, serialNumberPassingKeys, serialNumberPassingValues, serialNumberPassingResultKeys, ref serialNumberPassingResultValues);
 
-            if (error != IMSApiError.IMSAPI_NO_ERROR)
+            if (error != IMSApiDotNetConstants.RES_OK)
             {
                 printErrorText(error);
                 return;
@@ -303,9 +292,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // Results come only through checkUserSkillsResultValues. It is read only when the call
             // succeeds.
-            error = imsapi.trCheckUserSkills(sessionContext, stationNumber, checkUserSkillsFilter, checkUserSkillsResultKeys, out checkUserSkillsResultValues);
+            error = imsapi.trCheckUserSkills(sessionContext, stationNumber, checkUserSkillsFilter, checkUserSkillsResultKeys, ref checkUserSkillsResultValues);
 
-            if (error != IMSApiError.IMSAPI_NO_ERROR)
+            if (error != IMSApiDotNetConstants.RES_OK)
             {
                 printErrorText(error);
                 return;
@@ -384,9 +373,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             // The argument order here is shared by mslEndDryObject, mslStartObjectExpiration and
             // mslStopObjectExpiration: station, event parameters, object keys, object values, out
             // results.
-            error = imsapi.mslBeginDryObject(sessionContext, stationNumber, mslBeginDryEventParams, mslObjectKeys, mslObjectValues, out mslResultValues);
+            error = imsapi.mslBeginDryObject(sessionContext, stationNumber, mslBeginDryEventParams, mslObjectKeys, mslObjectValues, ref mslResultValues);
 
-            if (error != IMSApiError.IMSAPI_NO_ERROR)
+            if (error != IMSApiDotNetConstants.RES_OK)
             {
                 printErrorText(error);
                 return;
@@ -461,9 +450,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // Results are printed only on IMSAPI_NO_ERROR. On failure, whatever was written to
             // mslResultValues is ignored.
-            error = imsapi.mslEndDryObject(sessionContext, stationNumber, mslEventParams, mslObjectKeys, mslObjectValues, out mslResultValues);
+            error = imsapi.mslEndDryObject(sessionContext, stationNumber, mslEventParams, mslObjectKeys, mslObjectValues, ref mslResultValues);
 
-            if (error != IMSApiError.IMSAPI_NO_ERROR)
+            if (error != IMSApiDotNetConstants.RES_OK)
             {
                 printErrorText(error);
                 return;
@@ -534,9 +523,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // Event parameters, object keys and object values are passed in the order they were
             // entered.
-            error = imsapi.mslStartObjectExpiration(sessionContext, stationNumber, mslEventParams, mslObjectKeys, mslObjectValues, out mslResultValues);
+            error = imsapi.mslStartObjectExpiration(sessionContext, stationNumber, mslEventParams, mslObjectKeys, mslObjectValues, ref mslResultValues);
 
-            if (error != IMSApiError.IMSAPI_NO_ERROR)
+            if (error != IMSApiDotNetConstants.RES_OK)
             {
                 printErrorText(error);
                 return;
@@ -607,9 +596,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // The result handling below matches the other msl object tests: print the code, then
             // every returned value.
-            error = imsapi.mslStopObjectExpiration(sessionContext, stationNumber, mslEventParams, mslObjectKeys, mslObjectValues, out mslResultValues);
+            error = imsapi.mslStopObjectExpiration(sessionContext, stationNumber, mslEventParams, mslObjectKeys, mslObjectValues, ref mslResultValues);
 
-            if (error != IMSApiError.IMSAPI_NO_ERROR)
+            if (error != IMSApiDotNetConstants.RES_OK)
             {
                 printErrorText(error);
                 return;
@@ -675,9 +664,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
 
             // Parameter order: station, objectType, filters, result keys, out result values.
-            error = imsapi.mslGetObjectInfo(sessionContext, stationNumber, objectType, mslInfoFilters, mslInfoResultKeys, out mslInfoResultValues);
+            error = imsapi.mslGetObjectInfo(sessionContext, stationNumber, objectType, mslInfoFilters, mslInfoResultKeys, ref mslInfoResultValues);
 
-            if (error != IMSApiError.IMSAPI_NO_ERROR)
+            if (error != IMSApiDotNetConstants.RES_OK)
             {
                 printErrorText(error);
                 return;
@@ -754,9 +743,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // Each key list is followed directly by its own out array in the argument list. This
             // keeps the worst-case and per-item pairs apart.
-            error = imsapi.mslGetMinDryTimeForSerialnumber(sessionContext, stationNumber, mslInfoFilters, mslWorstCaseMinDryTimeResultKeys, out mslWorstCaseMinDryTimeResultValues, mslMinDryTimeResultKeys, out mslMinDryTimeResultValues);
+            error = imsapi.mslGetMinDryTimeForSerialnumber(sessionContext, stationNumber, mslInfoFilters, mslWorstCaseMinDryTimeResultKeys, ref mslWorstCaseMinDryTimeResultValues, mslMinDryTimeResultKeys, ref mslMinDryTimeResultValues);
 
-            if (error != IMSApiError.IMSAPI_NO_ERROR)
+            if (error != IMSApiDotNetConstants.RES_OK)
             {
                 printErrorText(error);
                 return;
@@ -837,9 +826,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // Only failureDataUploadResultValues comes back. There is no separate result-key list
             // for this call.
-            error = imsapi.pmUploadQuantityAndFailureData(sessionContext, stationNumber, bookingFailureData, failureDataUploadKeys, failureDataUploadValues, out failureDataUploadResultValues);
+            error = imsapi.pmUploadQuantityAndFailureData(sessionContext, stationNumber, bookingFailureData, failureDataUploadKeys, failureDataUploadValues, ref failureDataUploadResultValues);
 
-            if (error != IMSApiError.IMSAPI_NO_ERROR)
+            if (error != IMSApiDotNetConstants.RES_OK)
             {
                 printErrorText(error);
                 return;
@@ -903,9 +892,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
 
             // failureDataResultValues is read only after a successful return.
-            error = imsapi.pmGetFailureData(sessionContext, stationNumber, failureDataFilters, failureDataResultKeys, out failureDataResultValues);
+            error = imsapi.pmGetFailureData(sessionContext, stationNumber, failureDataFilters, failureDataResultKeys, ref failureDataResultValues);
 
-            if (error != IMSApiError.IMSAPI_NO_ERROR)
+            if (error != IMSApiDotNetConstants.RES_OK)
             {
                 printErrorText(error);
                 return;

@@ -87,7 +87,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
             // The argument order here must match the imsapi signature exactly, because the filter
             // and key arrays all have the same type. Swapping two String[] arguments still
             // compiles but sends keys where values are expected.
-            result = imsapi.pmGetProductQuantity(sessionContext, stationNumber, processLayer, dateFrom, dateTo, functionMode, productQuantityFilters, filterDataKeys, filterDataValues, productQuantityResultKeys, out productQuantityResultValues);
+            result = imsapi.pmGetProductQuantity(sessionContext, stationNumber, processLayer, dateFrom, dateTo, functionMode, productQuantityFilters, filterDataKeys, filterDataValues, productQuantityResultKeys, ref productQuantityResultValues);
 
             // The return code is the only success signal checked. Zero means success, and any
             // other value is passed to printErrorText and then the method returns, so nothing
@@ -153,7 +153,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
             }
             // bookingId is only meaningful when result is 0, because it is printed only after the
             // check below.
-            result = imsapi.pmUploadBooking(sessionContext, stationNumber, pmUploadBookingData, pmBookingFailureKeys, pmBookingFailureValues, out bookingId);
+            result = imsapi.pmUploadBooking(sessionContext, stationNumber, pmUploadBookingData, pmBookingFailureKeys, pmBookingFailureValues, ref bookingId);
 
             if (result != 0) {
                 printErrorText(result);
@@ -263,7 +263,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
             }
             // hasMore is printed but not acted on. This test makes a single call and does not
             // fetch further result pages.
-            result = imsapi.pmGetBooking(sessionContext, stationNumber, pmBookingFilters, pmBookingResultKeys, out pmBookingResultValues, pmBookingFailureKeys, out pmBookingFailureValues, out hasMore);
+            result = imsapi.pmGetBooking(sessionContext, stationNumber, pmBookingFilters, pmBookingResultKeys, ref pmBookingResultValues, pmBookingFailureKeys, ref pmBookingFailureValues, ref hasMore);
 
             if (result != 0) {
                 printErrorText(result);
@@ -339,7 +339,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
                 System.Console.Write(fillWithSpace("failureDataUploadValues[" + i + "] (String): "));
                 failureDataUploadValues[i] = getInput();
             }
-            result = imsapi.pmUploadQuantityFailureTallyCardAndFailureData(sessionContext, stationNumber, bookingFailureData, failureTallyCardData, failureDataUploadKeys, failureDataUploadValues, out failureDataUploadResultValues);
+            result = imsapi.pmUploadQuantityFailureTallyCardAndFailureData(sessionContext, stationNumber, bookingFailureData, failureTallyCardData, failureDataUploadKeys, failureDataUploadValues, ref failureDataUploadResultValues);
 
             if (result != 0) {
                 printErrorText(result);
@@ -399,7 +399,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
             // Each out array goes with the key array just before it in the argument list:
             // failureTallyCardKeys gives failureTallyCardResultValues, and
             // failureTallyCardFailureKeys gives failureTallyCardFailureResultValues.
-            result = imsapi.pmGetFailureTallyCard(sessionContext, stationNumber, failureTallyCardFilters, failureTallyCardKeys, out failureTallyCardResultValues, failureTallyCardFailureKeys, out failureTallyCardFailureResultValues);
+            result = imsapi.pmGetFailureTallyCard(sessionContext, stationNumber, failureTallyCardFilters, failureTallyCardKeys, ref failureTallyCardResultValues, failureTallyCardFailureKeys, ref failureTallyCardFailureResultValues);
 
             if (result != 0) {
                 printErrorText(result);
@@ -451,7 +451,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
                 System.Console.Write(fillWithSpace("apsGetWorkordersResultKeys[" + i + "] (String): "));
                 apsGetWorkordersResultKeys[i] = getInput();
             }
-            result = imsapi.apsGetWorkorders(sessionContext, stationNumber, apsGetWorkordersFilters, apsGetWorkordersResultKeys, out apsGetWorkordersResultValues, out hasMore);
+            result = imsapi.apsGetWorkorders(sessionContext, stationNumber, apsGetWorkordersFilters, apsGetWorkordersResultKeys, ref apsGetWorkordersResultValues, ref hasMore);
 
             if (result != 0) {
                 printErrorText(result);
@@ -501,7 +501,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
                 System.Console.Write(fillWithSpace("apsGetWorkorderDetailResultKeys[" + i + "] (String): "));
                 apsGetWorkorderDetailResultKeys[i] = getInput();
             }
-            result = imsapi.apsGetWorkorderDetails(sessionContext, stationNumber, apsGetWorkorderDetailsFilters, apsGetWorkorderDetailResultKeys, out apsGetWorkorderDetailResultValues, out hasMore);
+            result = imsapi.apsGetWorkorderDetails(sessionContext, stationNumber, apsGetWorkorderDetailsFilters, apsGetWorkorderDetailResultKeys, ref apsGetWorkorderDetailResultValues, ref hasMore);
 
             if (result != 0) {
                 printErrorText(result);
@@ -574,7 +574,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
             // The two filter/key/value groups are interleaved in the argument list: the detail
             // filters, keys and out values come first, then the optimization filters, keys and out
             // values, then hasMore. The groups are easy to swap by mistake.
-            result = imsapi.apsGetWorkorderDetailsOptGroup(sessionContext, stationNumber, apsGetWorkorderDetailsOptGroupFilters, apsGetWorkorderDetailsOptGroupResultKeys, out apsGetWorkorderDetailsOptGroupResultValues, apsWorkorderOptimizationFilters, apsWorkorderOptimizationResultDataKeys, out apsWorkorderOptimizationResultDataValues, out hasMore);
+            result = imsapi.apsGetWorkorderDetailsOptGroup(sessionContext, stationNumber, apsGetWorkorderDetailsOptGroupFilters, apsGetWorkorderDetailsOptGroupResultKeys, ref apsGetWorkorderDetailsOptGroupResultValues, apsWorkorderOptimizationFilters, apsWorkorderOptimizationResultDataKeys, ref apsWorkorderOptimizationResultDataValues, ref hasMore);
 
             if (result != 0) {
                 printErrorText(result);

@@ -87,8 +87,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
 			/* API CALL */
 			result = imsapi.crpManageRoute(sessionContext, stationNumber, routeUploadKeyValues, routeSegmentUploadKeys, 
-				routeSegmentUploadValues, out routeSegmentUploadResult, routeSegmentTransportOrderUploadKeys, 
-				routeSegmentTransportOrderUploadValues, out routeSegmentTransportOrderUploadResult);
+				routeSegmentUploadValues, ref routeSegmentUploadResult, routeSegmentTransportOrderUploadKeys, 
+				routeSegmentTransportOrderUploadValues, ref routeSegmentTransportOrderUploadResult);
 			// On a nonzero result the out arrays are never read, so a partial result is not shown.
 			if (result != 0) {
 				printErrorText(result);
@@ -168,8 +168,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			}
 
 			/* API CALL */
-			result = imsapi.crpGetRoute(sessionContext, stationNumber, routeFilter, routeResultKeys, out routeResultValues, 
-				routeSegmentResultKeys, out routeSegmentResultValues, routeSegmentTransportOrderResultKeys, out routeSegmentTransportOrderResultValues);
+			result = imsapi.crpGetRoute(sessionContext, stationNumber, routeFilter, routeResultKeys, ref routeResultValues, 
+				routeSegmentResultKeys, ref routeSegmentResultValues, routeSegmentTransportOrderResultKeys, ref routeSegmentTransportOrderResultValues);
 			// Result arrays are only printed when the call reports 0.
 			if (result != 0) {
 				printErrorText(result);
@@ -374,9 +374,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
 			/* API CALL */
 			result = imsapi.crpChangeTransportOrder(sessionContext, stationNumber, transportOrderUploadKeyValues, 
-				productionOrderUploadKeys, productionOrderUploadValues, out productionOrderUploadResult, pickingItemUploadKeys, 
-				pickingItemUploadValues, out pickingItemUploadResult, commissionItemUploadKeys, commissionItemUploadValues, 
-				out commissionItemUploadResult);
+				productionOrderUploadKeys, productionOrderUploadValues, ref productionOrderUploadResult, pickingItemUploadKeys, 
+				pickingItemUploadValues, ref pickingItemUploadResult, commissionItemUploadKeys, commissionItemUploadValues, 
+				ref commissionItemUploadResult);
 			// The three result arrays are printed only when the call returns 0.
 			if (result != 0) {
 				printErrorText(result);
@@ -468,9 +468,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
 			/* API CALL */
 			result = imsapi.crpGetTransportOrder(sessionContext, stationNumber, transportOrderFilterKeyValues, 
-				transportOrderResultKeys, out transportOrderResultValues, productionOrderResultKeys, 
-				out productionOrderResultValues, pickingItemResultKeys, out pickingItemResultValues, 
-				commissionItemResultKeys, out commissionItemResultValues);
+				transportOrderResultKeys, ref transportOrderResultValues, productionOrderResultKeys, 
+				ref productionOrderResultValues, pickingItemResultKeys, ref pickingItemResultValues, 
+				commissionItemResultKeys, ref commissionItemResultValues);
 			// Error codes skip all output apart from the error text.
 			if (result != 0) {
 				printErrorText(result);

@@ -1,5 +1,4 @@
 using System;
-using IMSApiDotNet;
 
 namespace com.daltenor.mes.imsapi.client.dotnet
 {
@@ -120,7 +119,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
     
         // attributeValueSearchResultValues is an out parameter, so whatever it held before is
         // replaced by what the call returns.
-        result = imsapi.attribGetAllAttributeValue(sessionContext,stationNumber,attributeValueSearchFilter,attributeValueSearchKeys,attributeValueSearchValues,attributeValueResultKeys,out attributeValueSearchResultValues);
+        result = imsapi.attribGetAllAttributeValue(sessionContext,stationNumber,attributeValueSearchFilter,attributeValueSearchKeys,attributeValueSearchValues,attributeValueResultKeys,ref attributeValueSearchResultValues);
         if (result != 0) 
         {
             printErrorText(result);
@@ -201,7 +200,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
         }
     
     
-        result = imsapi.attribGetAttributeValuesForObjectType(sessionContext,stationNumber,attributeFilterKeys,attributeFilterArrayKeys,attributeFilterArrayValues,attributeResultKeys,out attributeResultValues);
+        result = imsapi.attribGetAttributeValuesForObjectType(sessionContext,stationNumber,attributeFilterKeys,attributeFilterArrayKeys,attributeFilterArrayValues,attributeResultKeys,ref attributeResultValues);
         if (result != 0) 
         {
             printErrorText(result);
@@ -524,7 +523,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
         }
     
     
-        result = imsapi.batchGetRegisteredBatch(sessionContext,stationNumber,processLayer,batchResultKeys,out batchResultValues);
+        result = imsapi.batchGetRegisteredBatch(sessionContext,stationNumber,processLayer,batchResultKeys,ref batchResultValues);
         if (result != 0) 
         {
             printErrorText(result);
@@ -580,7 +579,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
         }
     
     
-        result = imsapi.batchGetBatchInfo(sessionContext,stationNumber,batchInfoFilter,batchInfoResultKeys,out batchInfoResultValues);
+        result = imsapi.batchGetBatchInfo(sessionContext,stationNumber,batchInfoFilter,batchInfoResultKeys,ref batchInfoResultValues);
         if (result != 0) 
         {
             printErrorText(result);
@@ -696,7 +695,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
     
         // parameterResultValues is filled only through the out parameter, and it is printed only
         // when the result is 0.
-        result = imsapi.configCreateParameters(sessionContext,options,parameterUploadKeys,parameterUploadValues,parameterResultKeys,out parameterResultValues);
+        result = imsapi.configCreateParameters(sessionContext,options,parameterUploadKeys,parameterUploadValues,parameterResultKeys,ref parameterResultValues);
         if (result != 0) 
         {
             printErrorText(result);
@@ -772,7 +771,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
     
         // On a nonzero result the method returns before parameterResultValues is read, so a partly
         // filled array is never printed.
-        result = imsapi.configUpdateParameters(sessionContext,options,parameterUploadKeys,parameterUploadValues,parameterResultKeys,out parameterResultValues);
+        result = imsapi.configUpdateParameters(sessionContext,options,parameterUploadKeys,parameterUploadValues,parameterResultKeys,ref parameterResultValues);
         if (result != 0) 
         {
             printErrorText(result);

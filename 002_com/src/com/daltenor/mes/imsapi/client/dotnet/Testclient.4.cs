@@ -65,7 +65,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
 		// A nonzero return code ends the test here with only the error text, so nothing from
 		// parameterResultValues is shown for a failed call.
-		returnString = imsapi.configGetParameters(sessionContext, options, parameterFilter, parameterResultKeys, out parameterResultValues);
+		returnString = imsapi.configGetParameters(sessionContext, options, parameterFilter, parameterResultKeys, ref parameterResultValues);
 		if (returnString != 0)
 		{
 			printErrorText(returnString);
@@ -135,7 +135,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
 		// On a nonzero code the delete call's out values are never printed, even if some were
 		// filled.
-		returnString = imsapi.configDeleteParameters(sessionContext, options, parameterFilter, parameterResultKeys, out parameterResultValues);
+		returnString = imsapi.configDeleteParameters(sessionContext, options, parameterFilter, parameterResultKeys, ref parameterResultValues);
 		if (returnString != 0)
 		{
 			printErrorText(returnString);
@@ -227,7 +227,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
 		// The argument order here must match the API signature. The first out array follows
 		// parameterResultKeys and the second follows resultKeys.
-		returnString = imsapi.configGetValues(sessionContext, options, configContext, parameterFilter, parameterResultKeys, out parameterResultValues, resultKeys, out resultValues);
+		returnString = imsapi.configGetValues(sessionContext, options, configContext, parameterFilter, parameterResultKeys, ref parameterResultValues, resultKeys, ref resultValues);
 		if (returnString != 0)
 		{
 			printErrorText(returnString);
@@ -322,7 +322,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
 		// Only resultValues comes back from this call, so it is the only array printed after a
 		// zero return code.
-		returnString = imsapi.configUpdateValues(sessionContext, options, configContext, uploadKeys, uploadValues, resultKeys, out resultValues);
+		returnString = imsapi.configUpdateValues(sessionContext, options, configContext, uploadKeys, uploadValues, resultKeys, ref resultValues);
 		if (returnString != 0)
 		{
 			printErrorText(returnString);
@@ -408,7 +408,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
 
 		// If the code is nonzero, the method returns before any resultValues are printed.
-		returnString = imsapi.configDeleteValues(sessionContext, options, configContext, uploadKeys, uploadValues, resultKeys, out resultValues);
+		returnString = imsapi.configDeleteValues(sessionContext, options, configContext, uploadKeys, uploadValues, resultKeys, ref resultValues);
 		if (returnString != 0)
 		{
 			printErrorText(returnString);
@@ -461,7 +461,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
 
 		// The out array is printed only when the return code is 0.
-		returnString = imsapi.configGetDimensionValues(sessionContext, options, dimensionFilter, out resultValues);
+		returnString = imsapi.configGetDimensionValues(sessionContext, options, dimensionFilter, ref resultValues);
 		if (returnString != 0)
 		{
 			printErrorText(returnString);
@@ -506,7 +506,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
 		// customErrorString is an out value, but it is printed only on the success path. When the
 		// code is nonzero, only printErrorText output is shown and the string is dropped.
-		returnString = imsapi.customFunction(sessionContext, methodName, inArgs, out outArgs, out customErrorString);
+		returnString = imsapi.customFunction(sessionContext, methodName, inArgs, ref outArgs, ref customErrorString);
 		if (returnString != 0)
 		{
 			printErrorText(returnString);
@@ -563,7 +563,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
 
 		// stationName is passed exactly as typed, with no trimming or check for an empty value.
-		returnString = imsapi.customGetDbObjectMetaData(sessionContext, stationName, dbObjectFilterKeyValues, dbColumnMetaDataResultKeys, out dbColumnMetaDataResultValues);
+		returnString = imsapi.customGetDbObjectMetaData(sessionContext, stationName, dbObjectFilterKeyValues, dbColumnMetaDataResultKeys, ref dbColumnMetaDataResultValues);
 		if (returnString != 0)
 		{
 			printErrorText(returnString);
@@ -663,7 +663,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
 		// Argument order matters here because seven of the inputs share the String[] type, so the
 		// compiler would not catch a swapped pair.
-		returnString = imsapi.customGetDbObjectData(sessionContext, stationName, dbObjectSearchKeyValues, dbColumnFilterKeys, dbColumnFilterValues, dbColumnOrderKeys, dbColumnOrderValues, dbColumnResultKeys, out dbColumnResultValues);
+		returnString = imsapi.customGetDbObjectData(sessionContext, stationName, dbObjectSearchKeyValues, dbColumnFilterKeys, dbColumnFilterValues, dbColumnOrderKeys, dbColumnOrderValues, dbColumnResultKeys, ref dbColumnResultValues);
 		if (returnString != 0)
 		{
 			printErrorText(returnString);

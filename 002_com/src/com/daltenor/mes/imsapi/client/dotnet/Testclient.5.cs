@@ -1,7 +1,6 @@
 using System;
 using com.daltenor.mes.imsapi.domain;
 using com.daltenor.mes.imsapi.domain.container;
-using com.daltenor.mes.imsapi.dotnet.corba;
 using Microsoft.Win32;
 
 
@@ -150,11 +149,11 @@ namespace com.daltenor.mes.imsapi.client.dotnet
       }
       // The three result arrays are returned as out parameters and are not assigned until this
       // call returns, so they stay null if an exception is thrown before it completes.
-      retval = imsapi.customModifyDbObjectData(sessionContext, stationName, dbObjectModifyKeyValues, dbColumnInsertKeys, dbColumnInsertValues, dbColumnInsertResultKeys, dbColumnUpdateKeys, dbColumnUpdateValues, dbColumnUpdateResultKeys, dbRowDeleteFilterKeys, dbRowDeleteFilterValues, out dbColumnInsertResultValues, out dbColumnUpdateResultValues, out dbColumnDeleteResultValues);
+      retval = imsapi.customModifyDbObjectData(sessionContext, stationName, dbObjectModifyKeyValues, dbColumnInsertKeys, dbColumnInsertValues, dbColumnInsertResultKeys, dbColumnUpdateKeys, dbColumnUpdateValues, dbColumnUpdateResultKeys, dbRowDeleteFilterKeys, dbRowDeleteFilterValues, ref dbColumnInsertResultValues, ref dbColumnUpdateResultValues, ref dbColumnDeleteResultValues);
       // Any return code other than success is reported through printErrorText and the method
       // returns early, so the result arrays are never printed on failure, even if the call filled
       // them in part.
-      if (retval != IMSApiReturnValues.IMSAPI_RETVAL_SUCCESS) 
+      if (retval != IMSApiDotNetConstants.RES_OK) 
       {
          printErrorText(retval);
          return;
@@ -244,8 +243,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
       }
       // nextFreeExternalDataResultValues is filled only by this call; its length is whatever the
       // API returns and need not match the number of result keys entered.
-      retval = imsapi.edaGetNextFreeExternalData(sessionContext, stationNumber, objectType, objectNumber, objectDetail, functionMode, nextFreeExternalDataFilterKeys, nextFreeExternalDataFilterValues, nextFreeExternalDataResultKeys, out nextFreeExternalDataResultValues);
-      if (retval != IMSApiReturnValues.IMSAPI_RETVAL_SUCCESS) 
+      retval = imsapi.edaGetNextFreeExternalData(sessionContext, stationNumber, objectType, objectNumber, objectDetail, functionMode, nextFreeExternalDataFilterKeys, nextFreeExternalDataFilterValues, nextFreeExternalDataResultKeys, ref nextFreeExternalDataResultValues);
+      if (retval != IMSApiDotNetConstants.RES_OK) 
       {
          printErrorText(retval);
          return;
@@ -310,7 +309,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
       }
       retval = imsapi.edaAssignExternalData(sessionContext, stationNumber, objectType, objectNumber, objectDetail, assignExternalDataUploadKeys, assignExternalDataUploadValues);
-      if (retval != IMSApiReturnValues.IMSAPI_RETVAL_SUCCESS) 
+      if (retval != IMSApiDotNetConstants.RES_OK) 
       {
          printErrorText(retval);
          return;
@@ -368,8 +367,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
          objectExternalDataResultKeys[counter] = getInput();
 
       }
-      retval = imsapi.edaGetObjectsForExternalData(sessionContext, stationNumber, objectExternalDataFilterKeys, objectExternalDataFilterValues, objectExternalDataResultKeys, out objectExternalDataResultValues);
-      if (retval != IMSApiReturnValues.IMSAPI_RETVAL_SUCCESS) 
+      retval = imsapi.edaGetObjectsForExternalData(sessionContext, stationNumber, objectExternalDataFilterKeys, objectExternalDataFilterValues, objectExternalDataResultKeys, ref objectExternalDataResultValues);
+      if (retval != IMSApiDotNetConstants.RES_OK) 
       {
          printErrorText(retval);
          return;
@@ -430,8 +429,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
       }
       // externalDataResultValues is left null on entry and is assigned only by this out parameter.
-      retval = imsapi.edaGetExternalDataForObject(sessionContext, stationNumber, externalDataFilterKeys, externalDataFilterValues, externalDataResultKeys, out externalDataResultValues);
-      if (retval != IMSApiReturnValues.IMSAPI_RETVAL_SUCCESS) 
+      retval = imsapi.edaGetExternalDataForObject(sessionContext, stationNumber, externalDataFilterKeys, externalDataFilterValues, externalDataResultKeys, ref externalDataResultValues);
+      if (retval != IMSApiDotNetConstants.RES_OK) 
       {
          printErrorText(retval);
          return;
@@ -517,7 +516,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
       // All five array arguments are non-null when this call runs, because each is allocated even
       // when its entered size is zero.
       retval = imsapi.edaManageExternalData(sessionContext, stationNumber, functionMode, partGroupArray, partNumberArray, manageExternalData, externalDataValues);
-      if (retval != IMSApiReturnValues.IMSAPI_RETVAL_SUCCESS) 
+      if (retval != IMSApiDotNetConstants.RES_OK) 
       {
          printErrorText(retval);
          return;
@@ -573,8 +572,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
       }
       // The order of arguments here is station, work order, serial, part; it differs from
       // equUpdateEquipmentData, where serial comes before work order.
-      retval = imsapi.equCheckEquipmentData(sessionContext, stationNumber, workOrderNumber, serialNumber, partNumber, processLayer, returnFailuresOnly, equipmentResultKeys, out equipmentResultValues);
-      if (retval != IMSApiReturnValues.IMSAPI_RETVAL_SUCCESS) 
+      retval = imsapi.equCheckEquipmentData(sessionContext, stationNumber, workOrderNumber, serialNumber, partNumber, processLayer, returnFailuresOnly, equipmentResultKeys, ref equipmentResultValues);
+      if (retval != IMSApiDotNetConstants.RES_OK) 
       {
          printErrorText(retval);
          return;
@@ -643,8 +642,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
       }
       // serialNumber is passed before workOrderNumber here, matching the order of the prompts
       // above and unlike the order used by the other equipment calls.
-      retval = imsapi.equUpdateEquipmentData(sessionContext, stationNumber, setupFlag, serialNumber, workOrderNumber, processLayer, equipmentUploadKeys, equipmentUploadValues, out equipmentResultValues);
-      if (retval != IMSApiReturnValues.IMSAPI_RETVAL_SUCCESS) 
+      retval = imsapi.equUpdateEquipmentData(sessionContext, stationNumber, setupFlag, serialNumber, workOrderNumber, processLayer, equipmentUploadKeys, equipmentUploadValues, ref equipmentResultValues);
+      if (retval != IMSApiDotNetConstants.RES_OK) 
       {
          printErrorText(retval);
          return;
@@ -698,8 +697,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
          equipmentSetupResultKeys[counter] = getInput();
 
       }
-      retval = imsapi.equGetSetupEquipmentData(sessionContext, stationNumber, equipmentSetupFilters, equipmentSetupResultKeys, out equipmentSetupResultValues);
-      if (retval != IMSApiReturnValues.IMSAPI_RETVAL_SUCCESS) 
+      retval = imsapi.equGetSetupEquipmentData(sessionContext, stationNumber, equipmentSetupFilters, equipmentSetupResultKeys, ref equipmentSetupResultValues);
+      if (retval != IMSApiDotNetConstants.RES_OK) 
       {
          printErrorText(retval);
          return;
@@ -760,8 +759,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
       }
       // equipmentResultValues stays null until this call assigns it, and the null guard in the
       // print loop below covers the case where it is left null.
-      retval = imsapi.equGetRequiredEquipmentData(sessionContext, stationNumber, workOrderNumber, serialNumber, partNumber, processLayer, pmGroup, equipmentResultKeys, out equipmentResultValues);
-      if (retval != IMSApiReturnValues.IMSAPI_RETVAL_SUCCESS) 
+      retval = imsapi.equGetRequiredEquipmentData(sessionContext, stationNumber, workOrderNumber, serialNumber, partNumber, processLayer, pmGroup, equipmentResultKeys, ref equipmentResultValues);
+      if (retval != IMSApiDotNetConstants.RES_OK) 
       {
          printErrorText(retval);
          return;

@@ -50,7 +50,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // Only a 0 return counts as success. Any other code is passed to printErrorText and
             // the method returns, so no out values are printed for a failed call.
-            result = imsapi.equGetRequiredEquipmentDetail(sessionContext, stationNumber, requiredEquipmentFilterKeys, requiredEquipmentResultKeys, out requiredEquipmentResultValues);
+            result = imsapi.equGetRequiredEquipmentDetail(sessionContext, stationNumber, requiredEquipmentFilterKeys, requiredEquipmentResultKeys, ref requiredEquipmentResultValues);
 
             if (result != 0)
             {
@@ -183,7 +183,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 equipmentGetResultKeys[i] = getInput();
             }
 
-            result = imsapi.equGetEquipment(sessionContext, stationNumber, equipmentGetFilters, equipmentGetResultKeys, out equipmentGetResultValues);
+            result = imsapi.equGetEquipment(sessionContext, stationNumber, equipmentGetFilters, equipmentGetResultKeys, ref equipmentGetResultValues);
 
             if (result != 0)
             {
@@ -235,7 +235,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 equipmentUpdateValues[i] = getInput();
             }
 
-            result = imsapi.equUpdateEquipment(sessionContext, stationNumber, equipmentUpdateKeys, equipmentUpdateValues, out equipmentUpdateResultValues);
+            result = imsapi.equUpdateEquipment(sessionContext, stationNumber, equipmentUpdateKeys, equipmentUpdateValues, ref equipmentUpdateResultValues);
 
             if (result != 0)
             {
@@ -285,7 +285,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 equReportQuantityValues[i] = getInput();
             }
 
-            result = imsapi.equReportQuantity(sessionContext, stationNumber, equReportQuantityKeys, equReportQuantityValues, out equReportQuantityResultValues);
+            result = imsapi.equReportQuantity(sessionContext, stationNumber, equReportQuantityKeys, equReportQuantityValues, ref equReportQuantityResultValues);
 
             if (result != 0)
             {
@@ -341,7 +341,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // ruleResults is an out array. Each element's ruleResult and prio are printed in the
             // order the server returned them.
-            result = imsapi.execRuleSet(sessionContext, stationNumber, processLayer, ruleType, ruleSet, ruleProperties, out ruleResults);
+            result = imsapi.execRuleSet(sessionContext, stationNumber, processLayer, ruleType, ruleSet, ruleProperties, ref ruleResults);
 
             if (result != 0)
             {
@@ -452,7 +452,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             // The prompts run in the same order as the parameters of execFormula, so an operator
             // can match each answer to its parameter. missingParameterKeys is an input list the
             // operator fills in, and only missingParameterValues comes back as an out array.
-            result = imsapi.execFormula(sessionContext, stationNumber, formulaReferences, formulaKeys, formulaValues, parameterKeys, parameterValues, resultKeys, out resultValues, missingParameterKeys, out missingParameterValues);
+            result = imsapi.execFormula(sessionContext, stationNumber, formulaReferences, formulaKeys, formulaValues, parameterKeys, parameterValues, resultKeys, ref resultValues, missingParameterKeys, ref missingParameterValues);
 
             if (result != 0)
             {
@@ -514,7 +514,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // On success the values are printed by index. Index i is meant to match
             // timerProcessResultKeys[i].
-            result = imsapi.execTimerProcess(sessionContext, stationNumber, timerProcessFilter, timerProcessResultKeys, out timerProcessResultValues);
+            result = imsapi.execTimerProcess(sessionContext, stationNumber, timerProcessFilter, timerProcessResultKeys, ref timerProcessResultValues);
 
             if (result != 0)
             {
@@ -544,7 +544,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             errorCode = Int32.Parse(getInput());
 
             // errorString starts as an empty string and is replaced by the out parameter.
-            result = imsapi.imsapiGetErrorText(sessionContext, errorCode, out errorString);
+            result = imsapi.imsapiGetErrorText(sessionContext, errorCode, ref errorString);
 
             if (result != 0)
             {
@@ -567,7 +567,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             ImsApiGroupStruct[] groupArray = null;
 
             // Only sessionContext is sent, so the result depends only on the current session.
-            result = imsapi.imsapiGetGroups(sessionContext, out groupArray);
+            result = imsapi.imsapiGetGroups(sessionContext, ref groupArray);
 
             if (result != 0)
             {
@@ -597,7 +597,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             Console.Write(fillWithSpace("groupName (String): "));
             groupName = getInput();
 
-            result = imsapi.imsapiGetFunctions(sessionContext, groupName, out functionArray);
+            result = imsapi.imsapiGetFunctions(sessionContext, groupName, ref functionArray);
 
             if (result != 0)
             {
@@ -635,7 +635,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // functionInfo is printed without a null check, unlike the arrays. If the call returns
             // 0 but leaves it null, the field reads below throw NullReferenceException.
-            result = imsapi.imsapiGetFunctionInfo(sessionContext, functionName, out functionInfo, out parameterArray);
+            result = imsapi.imsapiGetFunctionInfo(sessionContext, functionName, ref functionInfo, ref parameterArray);
 
             if (result != 0)
             {
@@ -681,7 +681,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             Console.Write(fillWithSpace("parameterName (String): "));
             parameterName = getInput();
 
-            result = imsapi.imsapiGetParameterConditions(sessionContext, functionName, parameterName, out conditionParamName, out parameterConditionArray);
+            result = imsapi.imsapiGetParameterConditions(sessionContext, functionName, parameterName, ref conditionParamName, ref parameterConditionArray);
 
             if (result != 0)
             {

@@ -38,7 +38,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             
             // The three strings are passed exactly as typed. An empty line becomes an empty string
             // here, not null.
-            resultValue = imsapi.imsapiGetParameterInfo(sessionContext, functionName, parameterName, conditionValue, out parameter, out condition, out keys);
+            resultValue = imsapi.imsapiGetParameterInfo(sessionContext, functionName, parameterName, conditionValue, ref parameter, ref condition, ref keys);
 
             // Only 0 counts as success. On failure, the out values are never printed, even if the
             // call filled some of them.
@@ -104,7 +104,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             
             // The values array comes back through the out parameter. Its length is not checked
             // against the number of keys entered.
-            resultValue = imsapi.imsapiGetSystemInfos(sessionContext, systemInfoResultKeys, out systemInfoResultValues);
+            resultValue = imsapi.imsapiGetSystemInfos(sessionContext, systemInfoResultKeys, ref systemInfoResultValues);
 
             if (resultValue != 0)
             {
@@ -193,7 +193,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             
             // All five arrays are passed as entered, including any empty ones. Entering 0 for a
             // size never produces null.
-            resultValue = imsapi.imsapiGetErrorList(sessionContext, localeArray, groupNameArray, functionNameArray, errorCodes, errorCodeResultKeys, out errorCodeResultValues);
+            resultValue = imsapi.imsapiGetErrorList(sessionContext, localeArray, groupNameArray, functionNameArray, errorCodes, errorCodeResultKeys, ref errorCodeResultValues);
 
             if (resultValue != 0)
             {
@@ -269,7 +269,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             
             // The arguments follow the same order as the prompts above. Reordering either one
             // requires changing the other to match.
-            resultValue = imsapi.lockGetLockedObjects(sessionContext, stationNumber, objectType, objectNumber, objectDetail, lockGroupName, lockDateFrom, lockDateTo, lockState, maxRows, objectResultKeys, out objectResultValues);
+            resultValue = imsapi.lockGetLockedObjects(sessionContext, stationNumber, objectType, objectNumber, objectDetail, lockGroupName, lockDateFrom, lockDateTo, lockState, maxRows, objectResultKeys, ref objectResultValues);
 
             if (resultValue != 0)
             {
@@ -344,7 +344,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             
             // The single result array comes back through out and is printed only when the call
             // returns 0.
-            resultValue = imsapi.lockObjects(sessionContext, stationNumber, objectType, lockGroupName, lockInformation, lockDate, lockDependencies, objectUploadKeys, objectUploadValues, out objectResultValues);
+            resultValue = imsapi.lockObjects(sessionContext, stationNumber, objectType, lockGroupName, lockInformation, lockDate, lockDependencies, objectUploadKeys, objectUploadValues, ref objectResultValues);
 
             if (resultValue != 0)
             {
@@ -420,7 +420,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             
             // The argument order must match the prompts. Note that unlockCompleteGroup comes
             // before unlockDate here.
-            resultValue = imsapi.lockUnlockObjects(sessionContext, stationNumber, objectType, lockGroupName, unlockInformation, unlockCompleteGroup, unlockDate, lockDependencies, objectUploadKeys, objectUploadValues, out objectResultValues);
+            resultValue = imsapi.lockUnlockObjects(sessionContext, stationNumber, objectType, lockGroupName, unlockInformation, unlockCompleteGroup, unlockDate, lockDependencies, objectUploadKeys, objectUploadValues, ref objectResultValues);
 
             if (resultValue != 0)
             {
@@ -506,7 +506,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             
             // All three out arrays are filled by the call. On a nonzero result, none of them is
             // printed.
-            resultValue = imsapi.lockGetLockGroups(sessionContext, stationNumber, lockGroupFilter, lockGroupResultKeys, lockClassResultKeys, lockOutResultKeys, out lockGroupResultValues, out lockClassResultValues, out lockOutResultValues);
+            resultValue = imsapi.lockGetLockGroups(sessionContext, stationNumber, lockGroupFilter, lockGroupResultKeys, lockClassResultKeys, lockOutResultKeys, ref lockGroupResultValues, ref lockClassResultValues, ref lockOutResultValues);
 
             if (resultValue != 0)
             {
@@ -602,7 +602,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             }
             
             // The argument order matches the prompt order. sequentialNumber is passed as a double.
-            resultValue = imsapi.mdaGetRecipeData(sessionContext, stationNumber, recipeVersionId, function, functionStep, measurementName, sequentialNumber, type, measurementType, objectType, recipeFilters, recipeResultKeys, out recipeResultValues);
+            resultValue = imsapi.mdaGetRecipeData(sessionContext, stationNumber, recipeVersionId, function, functionStep, measurementName, sequentialNumber, type, measurementType, objectType, recipeFilters, recipeResultKeys, ref recipeResultValues);
 
             if (resultValue != 0)
             {
@@ -733,7 +733,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             }
             
             // The arguments follow the prompt order. activate is passed as the parsed bool.
-            resultValue = imsapi.mdaCreateRecipe(sessionContext, stationNumber, versionName, versionDesc, majorVersionChange, activate, creationDate, objectType, recipeFilters, recipeUploadKeys, recipeUploadValues, out recipeResultValues);
+            resultValue = imsapi.mdaCreateRecipe(sessionContext, stationNumber, versionName, versionDesc, majorVersionChange, activate, creationDate, objectType, recipeFilters, recipeUploadKeys, recipeUploadValues, ref recipeResultValues);
 
             if (resultValue != 0)
             {

@@ -68,7 +68,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // A result of 0 counts as success; any other value prints the error text and returns
             // early, so mdaResultValues is never printed after a failed call.
-            result = imsapi.mdaGetDocuments(sessionContext, stationNumber, attributeFilters, dataTypeFilters, mdaResultKeys, out mdaResultValues);
+            result = imsapi.mdaGetDocuments(sessionContext, stationNumber, attributeFilters, dataTypeFilters, mdaResultKeys, ref mdaResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -182,7 +182,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             // or with non-digit text throw before the call is made.
             documentId = Int64.Parse(getInput());
 
-            result = imsapi.mdaGetDocumentContent(sessionContext, stationNumber, documentId, out content);
+            result = imsapi.mdaGetDocumentContent(sessionContext, stationNumber, documentId, ref content);
             if (result != 0)
             {
                 printErrorText(result);
@@ -241,7 +241,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 recipeHeaderResultKeys[i] = getInput();
             }
 
-            result = imsapi.mdaGetRecipeHeaderAndVersion(sessionContext, stationNumber, objectType, recipeHeaderFilter, recipeHeaderResultKeys, out recipeHeaderResultValues);
+            result = imsapi.mdaGetRecipeHeaderAndVersion(sessionContext, stationNumber, objectType, recipeHeaderFilter, recipeHeaderResultKeys, ref recipeHeaderResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -294,7 +294,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             // Both arrays reach the function in the order they were typed, so position i in the
             // keys lines up with position i in the values only if the operator enters them that
             // way.
-            result = imsapi.mdaActivateDocument(sessionContext, stationNumber, mdaActivateDocumentKeys, mdaActivateDocumentValues, out mdaActivateDocumentResult);
+            result = imsapi.mdaActivateDocument(sessionContext, stationNumber, mdaActivateDocumentKeys, mdaActivateDocumentValues, ref mdaActivateDocumentResult);
             if (result != 0)
             {
                 printErrorText(result);
@@ -344,7 +344,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 partDataResultKeys[i] = getInput();
             }
 
-            result = imsapi.mdataGetPartData(sessionContext, stationNumber, partFilter, partDataResultKeys, out partDataResultValues);
+            result = imsapi.mdataGetPartData(sessionContext, stationNumber, partFilter, partDataResultKeys, ref partDataResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -414,7 +414,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // Arguments follow the order of the prompts; swapping two int parameters would still
             // compile, so their order must be kept in step with the function signature.
-            result = imsapi.mdataGetProductInfo(sessionContext, stationNumber, partNumber, bomVersion, bomIndex, processVersion, desolvingFlag, onlyReleased, onlyValid, productInfoResultKeys, out productInfoResultValues);
+            result = imsapi.mdataGetProductInfo(sessionContext, stationNumber, partNumber, bomVersion, bomIndex, processVersion, desolvingFlag, onlyReleased, onlyValid, productInfoResultKeys, ref productInfoResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -509,7 +509,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             // Fourteen inputs are passed positionally, several of them strings next to each other,
             // so reordering the prompts or arguments would swap fields silently without a compile
             // error.
-            result = imsapi.mdataBomVerify(sessionContext, stationNumber, processLayer, workOrderNumber, productNumber, bareBoardNumber, bomIndex, bomInfo, bomValidFrom, bomVersionERP, verifyCompNameBased, createNewBom, bomUploadKeys, bomUploadValues, out bomResultValues);
+            result = imsapi.mdataBomVerify(sessionContext, stationNumber, processLayer, workOrderNumber, productNumber, bareBoardNumber, bomIndex, bomInfo, bomValidFrom, bomVersionERP, verifyCompNameBased, createNewBom, bomUploadKeys, bomUploadValues, ref bomResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -560,7 +560,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 bomDataResultKeys[i] = getInput();
             }
 
-            result = imsapi.mdataGetBomData(sessionContext, stationNumber, bomDataFilter, bomDataResultKeys, out bomDataResultValues);
+            result = imsapi.mdataGetBomData(sessionContext, stationNumber, bomDataFilter, bomDataResultKeys, ref bomDataResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -598,7 +598,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 calendarDataResultKeys[i] = getInput();
             }
 
-            result = imsapi.mdataGetCalendarData(sessionContext, stationNumber, calendarDataResultKeys, out calendarDataResultValues);
+            result = imsapi.mdataGetCalendarData(sessionContext, stationNumber, calendarDataResultKeys, ref calendarDataResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -649,7 +649,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 workplanDataResultKeys[i] = getInput();
             }
 
-            result = imsapi.mdataGetWorkplanData(sessionContext, stationNumber, workplanFilter, workplanDataResultKeys, out workplanDataResultValues);
+            result = imsapi.mdataGetWorkplanData(sessionContext, stationNumber, workplanFilter, workplanDataResultKeys, ref workplanDataResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -692,7 +692,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 failureDataResultKeys[i] = getInput();
             }
 
-            result = imsapi.mdataGetFailureDataForStation(sessionContext, stationNumber, functionMode, failureDataResultKeys, out failureDataResultValues);
+            result = imsapi.mdataGetFailureDataForStation(sessionContext, stationNumber, functionMode, failureDataResultKeys, ref failureDataResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -753,7 +753,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
             // stationMode and functionMode are both ints and sit next to each other, so they must
             // stay in this order to match the prompts.
-            result = imsapi.mdataGetFailureDefinition(sessionContext, stationNumber, stationMode, functionMode, failureDataFilter, failureDataResultKeys, out failureDataResultValues);
+            result = imsapi.mdataGetFailureDefinition(sessionContext, stationNumber, stationMode, functionMode, failureDataFilter, failureDataResultKeys, ref failureDataResultValues);
             if (result != 0)
             {
                 printErrorText(result);

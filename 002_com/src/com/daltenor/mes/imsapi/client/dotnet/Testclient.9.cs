@@ -1,5 +1,4 @@
 using System;
-using IMSApiDotNet;
 using com.daltenor.mes.imsapi.domain.container;
 
 namespace com.daltenor.mes.imsapi.client.dotnet
@@ -111,7 +110,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             }
             // The values array is an out parameter, so whatever this method assigned to it
             // beforehand is replaced by the call.
-            result = imsapi.mdataCreateWorkorder(sessionContext, stationNumber, workorderUploadKeyValues, workorderResultKeys, out workorderResultValues);
+            result = imsapi.mdataCreateWorkorder(sessionContext, stationNumber, workorderUploadKeyValues, workorderResultKeys, ref workorderResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -218,7 +217,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             }
             // Both out arrays are filled by the same call. If it fails, neither is printed, even
             // if one of them was filled.
-            result = imsapi.mdataGetProductsForLineOrStation(sessionContext, stationNumber, productForLineOrStationFilter, bomResultKeys, out bomResultValues, workplanResultKeys, out workplanResultValues);
+            result = imsapi.mdataGetProductsForLineOrStation(sessionContext, stationNumber, productForLineOrStationFilter, bomResultKeys, ref bomResultValues, workplanResultKeys, ref workplanResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -274,7 +273,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             }
             // The keys the operator enters decide which columns come back in
             // machineAssetStructureValues.
-            result = imsapi.mdataGetMachineAssetStructure(sessionContext, stationNumber, machineAssetStructureFilter, machineAssetStructureResultKeys, out machineAssetStructureValues);
+            result = imsapi.mdataGetMachineAssetStructure(sessionContext, stationNumber, machineAssetStructureFilter, machineAssetStructureResultKeys, ref machineAssetStructureValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -359,7 +358,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             // Each key array is paired with the out array right after it in the argument list.
             // Swapping two pairs would send keys to the wrong section without any compile error,
             // because they are all string arrays.
-            result = imsapi.mdataGetWorkplanActivities(sessionContext, stationNumber, workplanFilter, workplanDataResultKeys, out workplanDataResultValues, activitiesDataResultKeys, out activitiesDataResultValues, activityParamResultKeys, out activityParamResultValues, deviceDataResultKeys, out deviceDataResultValues);
+            result = imsapi.mdataGetWorkplanActivities(sessionContext, stationNumber, workplanFilter, workplanDataResultKeys, ref workplanDataResultValues, activitiesDataResultKeys, ref activitiesDataResultValues, activityParamResultKeys, ref activityParamResultValues, deviceDataResultKeys, ref deviceDataResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -424,7 +423,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             }
             // hasMore is an out flag next to the values. It is shown only when the call succeeds,
             // so a failed call never prints its value.
-            result = imsapi.mdataGetContactData(sessionContext, stationNumber, contactFilter, contactResultKeys, out contactResultValues, out hasMore);
+            result = imsapi.mdataGetContactData(sessionContext, stationNumber, contactFilter, contactResultKeys, ref contactResultValues, ref hasMore);
             if (result != 0)
             {
                 printErrorText(result);
@@ -501,7 +500,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             // The three key arrays and three out arrays alternate in the argument list. Their
             // order has to match the call's signature, because the types alone would not catch a
             // swap.
-            result = imsapi.mdataGetStationConfiguration(sessionContext, stationNumber, stationConfigFilter, stationConfigCodeResultKeys, out stationConfigCodeResultValues, stationParamResultKeys, out stationParamResultValues, stationLicenseResultKeys, out stationLicenseResultValues);
+            result = imsapi.mdataGetStationConfiguration(sessionContext, stationNumber, stationConfigFilter, stationConfigCodeResultKeys, ref stationConfigCodeResultValues, stationParamResultKeys, ref stationParamResultValues, stationLicenseResultKeys, ref stationLicenseResultValues);
             if (result != 0)
             {
                 printErrorText(result);
@@ -562,7 +561,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             }
             // The work order filter is sent as entered. Duplicate keys are not merged or checked
             // here, so the API decides how to handle them.
-            result = imsapi.mdataGetWorkorders(sessionContext, stationNumber, mdataGetWorkordersFilters, mdataGetWorkordersResultKeys, out mdataGetWorkordersResultValues, out hasMore);
+            result = imsapi.mdataGetWorkorders(sessionContext, stationNumber, mdataGetWorkordersFilters, mdataGetWorkordersResultKeys, ref mdataGetWorkordersResultValues, ref hasMore);
             if (result != 0)
             {
                 printErrorText(result);
@@ -616,7 +615,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             }
             // Cost center keys and values follow the same flat layout as the other reads. The
             // value count is not checked against the key count before printing.
-            result = imsapi.mdataGetCostCenter(sessionContext, stationNumber, mdataGetCostCenterFilter, mdataGetCostCenterKeys, out mdataGetCostCenterValues, out hasMore);
+            result = imsapi.mdataGetCostCenter(sessionContext, stationNumber, mdataGetCostCenterFilter, mdataGetCostCenterKeys, ref mdataGetCostCenterValues, ref hasMore);
             if (result != 0)
             {
                 printErrorText(result);
@@ -668,7 +667,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             }
             // The wage type read uses the same steps as the cost center read: filter pairs, result
             // keys, one call, then the values and hasMore.
-            result = imsapi.mdataGetWageType(sessionContext, stationNumber, mdataGetWageTypeFilter, mdataGetWageTypeKeys, out mdataGetWageTypeValues, out hasMore);
+            result = imsapi.mdataGetWageType(sessionContext, stationNumber, mdataGetWageTypeFilter, mdataGetWageTypeKeys, ref mdataGetWageTypeValues, ref hasMore);
             if (result != 0)
             {
                 printErrorText(result);

@@ -157,10 +157,10 @@ namespace com.daltenor.mes.imsapi.client.dotnet
     /// <param name="resultValue">iMSApiSessionContext, resultValue</param>
     public static void printErrorText(int resultValue)
     {
-      string errorText;
+      string errorText = "";
       // The error text is looked up with whatever session is active at the time, which may be none
       // after a failed login or a logout.
-      int result = imsapi.imsapiGetErrorText(sessionContext, resultValue, out errorText);
+      int result = imsapi.imsapiGetErrorText(sessionContext, resultValue, ref errorText);
 
       Console.WriteLine();
       if (result != 0)
@@ -178,8 +178,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
     /// </summary>
     public static void test_imsapiGetLibraryVersion()
     {
-      string imsApiLibraryVersion;
-      int result = imsapi.imsapiGetLibraryVersion(out imsApiLibraryVersion);
+      string imsApiLibraryVersion = "";
+      int result = imsapi.imsapiGetLibraryVersion(ref imsApiLibraryVersion);
       if (result != 0)
       {
         printErrorText(result); return;
@@ -248,7 +248,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
       sessValData.systemIdentifier = getInput();
 
       // The context is an out value, so retSessContext is assigned only by the library.
-      int result = imsapi.regLogin(sessValData, out retSessContext);
+      int result = imsapi.regLogin(sessValData, ref retSessContext);
       if (result != 0)
       {
         printErrorText(result); return;
@@ -309,7 +309,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
       string stationNumber = "";
       bool ignoreStationNumber = false, checkStationGroup = false, checkPartGroup = false;
       KeyValue[] adviceFilters;
-      Advice[] adviceArray;
+      Advice[] adviceArray = null;
 
       Console.Write(fillWithSpace("stationNumber (String): "));
       stationNumber = getInput();
@@ -338,7 +338,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
       // adviceArray is an out value. A successful call may still return null, which the loop below
       // guards against.
-      result = imsapi.adviceGetAdvice(sessionContext, stationNumber, ignoreStationNumber, checkStationGroup, checkPartGroup, adviceFilters, out adviceArray);
+      result = imsapi.adviceGetAdvice(sessionContext, stationNumber, ignoreStationNumber, checkStationGroup, checkPartGroup, adviceFilters, ref adviceArray);
       if (result != 0)
       {
         printErrorText(result); return;
@@ -441,7 +441,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
       int allowOverWrite = 0;
       string[] attributeUploadKeys;
       string[] attributeUploadValues;
-      string[] attributeResultValues;
+      string[] attributeResultValues = null;
 
       Console.Write(fillWithSpace("stationNumber (String): "));
       stationNumber = getInput();
@@ -477,7 +477,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
       // The keys and values are passed as two parallel arrays. The results come back in
       // attributeResultValues, which may be null.
-      result = imsapi.attribCheckAttributeValues(sessionContext, stationNumber, objectType, objectNumber, objectDetail, bookDate, allowOverWrite, attributeUploadKeys, attributeUploadValues, out attributeResultValues);
+      result = imsapi.attribCheckAttributeValues(sessionContext, stationNumber, objectType, objectNumber, objectDetail, bookDate, allowOverWrite, attributeUploadKeys, attributeUploadValues, ref attributeResultValues);
       if (result != 0)
       {
         printErrorText(result); return;
@@ -503,7 +503,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
       int allowOverWrite = 0;
       string[] attributeUploadKeys;
       string[] attributeUploadValues;
-      string[] attributeResultValues;
+      string[] attributeResultValues = null;
 
       Console.Write(fillWithSpace("stationNumber (String): "));
       stationNumber = getInput();
@@ -537,7 +537,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
       // This uses the same parameter list as attribCheckAttributeValues, but the call appends the
       // values instead of only checking them.
-      result = imsapi.attribAppendAttributeValues(sessionContext, stationNumber, objectType, objectNumber, objectDetail, bookDate, allowOverWrite, attributeUploadKeys, attributeUploadValues, out attributeResultValues);
+      result = imsapi.attribAppendAttributeValues(sessionContext, stationNumber, objectType, objectNumber, objectDetail, bookDate, allowOverWrite, attributeUploadKeys, attributeUploadValues, ref attributeResultValues);
       if (result != 0)
       {
         printErrorText(result); return;
@@ -595,7 +595,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
       string[] attributeCodeArray;
       int allMergeLevel = 0;
       string[] attributeResultKeys;
-      string[] attributeResultValues;
+      string[] attributeResultValues = null;
 
       Console.Write(fillWithSpace("stationNumber (String): "));
       stationNumber = getInput();
@@ -629,7 +629,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
       // On success the values come back as one flat array, which is printed in order without being
       // split per key.
-      result = imsapi.attribGetAttributeValues(sessionContext, stationNumber, objectType, objectNumber, objectDetail, attributeCodeArray, allMergeLevel, attributeResultKeys, out attributeResultValues);
+      result = imsapi.attribGetAttributeValues(sessionContext, stationNumber, objectType, objectNumber, objectDetail, attributeCodeArray, allMergeLevel, attributeResultKeys, ref attributeResultValues);
       if (result != 0)
       {
         printErrorText(result); return;
@@ -654,7 +654,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
       int maxRows = 0;
       KeyValue[] attributeFilters;
       string[] objectResultKeys;
-      string[] objectResultValues;
+      string[] objectResultValues = null;
 
       Console.Write(fillWithSpace("stationNumber (String): "));
       stationNumber = getInput();
@@ -691,7 +691,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 
       // objectResultKeys selects which object fields to return. objectResultValues is the only
       // output.
-      result = imsapi.attribGetObjectsForAttributeValues(sessionContext, stationNumber, objectType, attributeCode, attributeValue, maxRows, attributeFilters, objectResultKeys, out objectResultValues);
+      result = imsapi.attribGetObjectsForAttributeValues(sessionContext, stationNumber, objectType, attributeCode, attributeValue, maxRows, attributeFilters, objectResultKeys, ref objectResultValues);
       if (result != 0)
       {
         printErrorText(result); return;
