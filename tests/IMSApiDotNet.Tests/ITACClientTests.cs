@@ -19,7 +19,7 @@ namespace IMSApiDotNet.Tests
 
         public ITACClientTests(StandIn standIn) { this.standIn = standIn; }
 
-        public void Handle(Exception exception) { throw new Xunit.Sdk.XunitException("handled: " + exception); }
+        void IExceptionHandler.Handle(Exception exception) { throw new Xunit.Sdk.XunitException("handled: " + exception); }
 
         private T Connected<T>(Func<string, SessionData, T> create, string station) where T : ITACClient
         {
