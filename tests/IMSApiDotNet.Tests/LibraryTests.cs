@@ -76,6 +76,9 @@ namespace IMSApiDotNet.Tests
             string text = null;
             Assert.Equal(0, imsapi.imsapiGetErrorText(null, code, ref text));
             Assert.Contains(code.ToString(), text);
+
+            Assert.Equal(Library.RES_OK, imsapi.imsapiShutdown());
+            Assert.Equal(Library.IMSAPI_NOT_INITIALIZED, imsapi.regLogout(session));
         }
     }
 }

@@ -66,6 +66,19 @@ namespace IMSApiDotNet.Tests
         }
 
         [Fact]
+        public void WireNamesAndClassHashAreStable()
+        {
+            WireTypeInfo info = WireRegistry.ForType(typeof(KeyValue));
+            Assert.Equal("com.daltenor.mes.imsapi.domain.container.KeyValue", info.JavaName);
+            Assert.Equal(new[] { "key0", "value0" }, System.Array.ConvertAll(info.Fields, f => f.Key));
+            // The same value in every process: FNV-1a over the name and the ordered field keys.
+            Assert.Equal(3912638725152164208L, info.ClassHash);
+            Assert.Equal("[com.daltenor.mes.imsapi.domain.container.KeyValue", WireRegistry.JavaNameForType(typeof(KeyValue[])));
+            Assert.Equal(typeof(KeyValue[]), WireRegistry.ResolveWireType("[com.daltenor.mes.imsapi.domain.container.KeyValue"));
+            Assert.Equal(typeof(object), WireRegistry.ResolveWireType("[no.such.Type"));
+        }
+
+        [Fact]
         public void ClassHashMismatchIsRefused()
         {
             MemoryStream ms = new MemoryStream();
