@@ -48,9 +48,9 @@ namespace stubs.standin
         private long _lastSessionId = DateTime.UtcNow.Ticks / TimeSpan.TicksPerSecond % 100000 * 1000;
 
         /// <summary>Locale given to new sessions.</summary>
-        public string Locale { get; set; } = "en_US";
+        private const string Locale = "en_US";
         /// <summary>How long msgCallback waits for a message before it answers with none.</summary>
-        public TimeSpan CallbackWait { get; set; } = TimeSpan.FromSeconds(1);
+        private static readonly TimeSpan CallbackWait = TimeSpan.FromSeconds(1);
 
         private sealed class Subscription
         {
