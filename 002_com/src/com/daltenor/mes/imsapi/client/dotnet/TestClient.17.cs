@@ -15,7 +15,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
 			string stationNumber = "";
 			string lotNumberParent = "";
 			string[] childLotResultKeys = null;
-			// Left unassigned because it is an out argument; the call always assigns it before it
+			// Starts as null because it is a ref argument; the call always assigns it before it
 			// is read.
 			string[] childLotResultValues = null;
 

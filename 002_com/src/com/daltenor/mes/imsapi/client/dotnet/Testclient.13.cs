@@ -358,7 +358,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet {
         KeyValue[] _purchaseDataFilters;
         string[] _purchaseDataResultKeys;
         string[] _purchaseDataResultValues = null;
-        // hasMore is an out parameter with no initial value. It is read only after a successful
+        // hasMore is a ref parameter that starts as false. It is read only after a successful
         // call has assigned it.
         bool _hasMore = false;
         Console.Write( fillWithSpace( "stationNumber (String): " ) );
