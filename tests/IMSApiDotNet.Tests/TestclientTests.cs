@@ -59,7 +59,7 @@ namespace IMSApiDotNet.Tests
 
         private static string Field(string label, object value)
         {
-            return label.PadRight(60) + "<" + value + ">";
+            return com.daltenor.mes.imsapi.client.dotnet.IMSApiDotNetTestclientBase.fillWithSpace(label) + "<" + value + ">";
         }
 
         [Fact]

@@ -18,6 +18,15 @@ namespace com.daltenor.mes.imsapi.protocol
 		/// </summary>
 		private static readonly Dictionary<string, WireTypeInfo> ByName = new Dictionary<string, WireTypeInfo>(StringComparer.Ordinal);
 		private const string ContainerNamespace = "com.daltenor.mes.imsapi.domain.container";
+		/// <summary>
+		/// Wire names of the primitive types, as IMSApiServiceStub's keys spell them.
+		/// </summary>
+		private static readonly Dictionary<string, Type> Primitives = new Dictionary<string, Type>(StringComparer.Ordinal)
+		{
+			{ "string", typeof(string) }, { "int", typeof(int) }, { "long", typeof(long) }, { "bool", typeof(bool) },
+			{ "double", typeof(double) }, { "float", typeof(float) }, { "short", typeof(short) }, { "byte", typeof(byte) },
+			{ "char", typeof(char) }
+		};
 
 		/// <summary>
 		/// Every class of the container namespace is a wire type under its full name.
@@ -52,15 +61,7 @@ namespace com.daltenor.mes.imsapi.protocol
 		public static string JavaNameForType(Type type)
 		{
 			if (type.IsArray) return "[" + JavaNameForType(type.GetElementType());
-			if (type == typeof(string)) return "string";
-			if (type == typeof(int)) return "int";
-			if (type == typeof(long)) return "long";
-			if (type == typeof(bool)) return "bool";
-			if (type == typeof(double)) return "double";
-			if (type == typeof(float)) return "float";
-			if (type == typeof(short)) return "short";
-			if (type == typeof(byte)) return "byte";
-			if (type == typeof(char)) return "char";
+			foreach (KeyValuePair<string, Type> p in Primitives) if (p.Value == type) return p.Key;
 			WireTypeInfo info = ForType(type);
 			return info != null ? info.JavaName : type.FullName;
 		}
@@ -82,18 +83,8 @@ namespace com.daltenor.mes.imsapi.protocol
 				Type element = TypeForName(wireName.Substring(1));
 				return element == null ? null : element.MakeArrayType();
 			}
-			switch (wireName)
-			{
-				case "string": return typeof(string);
-				case "int": return typeof(int);
-				case "long": return typeof(long);
-				case "bool": return typeof(bool);
-				case "double": return typeof(double);
-				case "float": return typeof(float);
-				case "short": return typeof(short);
-				case "byte": return typeof(byte);
-				case "char": return typeof(char);
-			}
+			Type primitive;
+			if (Primitives.TryGetValue(wireName, out primitive)) return primitive;
 			WireTypeInfo info = ForName(wireName);
 			return info == null ? null : info.ClrType;
 		}
