@@ -50,6 +50,7 @@ namespace IMSApiDotNet.Tests
         {
             Listener listener = new Listener();
             Assert.Equal(0, imsapi.msgSubscribe(session, new[] { "line.events" }, listener));
+            Assert.Equal(0, imsapi.msgSubscribe(session, new[] { "line.events" }, listener));
             string first = "", second = "", other = "";
             imsapi.msgPublish(session, "line.events", "started", ref first);
             imsapi.msgPublish(session, "other.topic", "ignored", ref other);

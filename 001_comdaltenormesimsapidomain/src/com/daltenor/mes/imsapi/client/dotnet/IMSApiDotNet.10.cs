@@ -315,8 +315,8 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 // Dispose does not end the new loop at once.
                 _subscriptionStop = false;
                 // Each successful call starts a new thread and overwrites the field; an earlier
-                // loop still running is not stopped by this assignment and only ends when the
-                // shared flag is set.
+                // loop still running ends after its current poll, once it sees it is no longer
+                // the thread held in the field.
                 _subscriptionThread = new Thread(() => SubscriptionLoop(sessionContext, topics, listener))
                 {
                     IsBackground = true,
@@ -332,9 +332,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
         }
 
         /// <summary>
-        /// Polls msgCallback until _subscriptionStop is set. The ids and node id from each good
-        /// reply are sent back on the next call, so the server can tell which messages were already
-        /// delivered.
+        /// Polls msgCallback until _subscriptionStop is set or a later subscribe replaces this
+        /// thread. The ids and node id from each good reply are sent back on the next call, so the
+        /// server can tell which messages were already delivered.
         /// </summary>
         private void SubscriptionLoop(IMSApiSessionContextStruct ctx, string[] topics, IMSApiDotNetEventListener listener)
         {
@@ -342,7 +342,7 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             // received yet.
             var msgIds = new KeyValue[0];
             var nodeId = string.Empty;
-            while (!_subscriptionStop)
+            while (!_subscriptionStop && Thread.CurrentThread == _subscriptionThread)
             {
                 try
                 {
@@ -355,9 +355,14 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                         msgIds = r.msgIds ?? msgIds;
                         nodeId = r.nodeId ?? nodeId;
                         // Records arrive on this background thread, so the listener must be safe
-                        // to call from outside the subscriber's thread.
-                        if (listener != null && r.records != null)
-                            foreach (var rec in r.records) listener.onMessage(rec);
+                        // to call from outside the subscriber's thread. A loop replaced by a later
+                        // subscribe hands on nothing from its last poll; the new loop delivers it.
+                        if (listener != null && r.records != null && Thread.CurrentThread == _subscriptionThread)
+                            foreach (var rec in r.records)
+                            {
+                                try { listener.onMessage(rec); }
+                                catch { }
+                            }
                     }
                     else
                     {
@@ -368,9 +373,9 @@ namespace com.daltenor.mes.imsapi.client.dotnet
                 }
                 catch
                 {
-                    // Exceptions from the call or from the listener are swallowed, and the loop
-                    // waits one second before trying again. A listener that throws makes the
-                    // remaining records in that batch get skipped.
+                    // Exceptions from the call are swallowed, and the loop waits one second before
+                    // trying again. A listener that throws on one record does not stop the
+                    // remaining records in that batch.
                     Thread.Sleep(1000);
                 }
             }
