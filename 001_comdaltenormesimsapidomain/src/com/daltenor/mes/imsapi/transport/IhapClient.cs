@@ -115,23 +115,30 @@ namespace com.daltenor.mes.imsapi.transport
             // 12 attempts; with failover off, exactly 1.
             int attempts = _options.EnableFailover ? Math.Max(4, Math.Max(1, _options.ClusterNodes.Count) * 4) : 1;
 
+            string url = null;
             for (int attempt = 0; attempt < attempts; attempt++)
             {
                 try
                 {
-                    if (string.IsNullOrEmpty(_serviceUrl))
+                    url = _serviceUrl;
+                    if (string.IsNullOrEmpty(url))
                     {
                         // The resolved URL is cached across calls and cleared only after a
                         // failure, so the locator runs again only after an error.
-                        _serviceUrl = await _locator.ResolveAsync(ct, failedBases).ConfigureAwait(false);
+                        url = await _locator.ResolveAsync(ct, failedBases).ConfigureAwait(false);
+                        _serviceUrl = url;
                     }
 
-                    Trace.WriteLine("[IMSApiDotNet] IMSAPI POST " + _serviceUrl + " method=" + wireMethodName);
-                    return await PostAsync(_serviceUrl, request, ct).ConfigureAwait(false);
+                    Trace.WriteLine("[IMSApiDotNet] IMSAPI POST " + url + " method=" + wireMethodName);
+                    return await PostAsync(url, request, ct).ConfigureAwait(false);
                 }
                 catch (IhapRemoteException)
                 {
                     // A real MES/IMSAPI exception came back. Do not hide it by retrying another node.
+                    throw;
+                }
+                catch (OperationCanceledException) when (ct.IsCancellationRequested)
+                {
                     throw;
                 }
                 catch (Exception ex)
@@ -139,7 +146,7 @@ namespace com.daltenor.mes.imsapi.transport
                     lastError = ex;
                     // The failed node is recorded by its base URL, because the locator compares
                     // candidates by base URL, not by service URL.
-                    string failed = BaseFromService(_serviceUrl);
+                    string failed = BaseFromService(url);
                     if (!string.IsNullOrEmpty(failed))
                     {
                         failedBases.Add(IhapLocator.NormalizeBaseUrl(failed));
@@ -150,9 +157,9 @@ namespace com.daltenor.mes.imsapi.transport
                         Trace.WriteLine("[IMSApiDotNet] Locator/POST attempt failed: " + ex.Message);
                     }
 
-                    // Clearing the cached URL forces the next attempt to resolve again, skipping
-                    // every base recorded in failedBases during this call.
-                    _serviceUrl = null;
+                    // Clearing the cached URL, if it still holds the failed one, forces the next
+                    // attempt to resolve again, skipping every base recorded in failedBases during this call.
+                    Interlocked.CompareExchange(ref _serviceUrl, null, url);
 
                     if (!_options.EnableFailover || attempt + 1 >= attempts)
                     {

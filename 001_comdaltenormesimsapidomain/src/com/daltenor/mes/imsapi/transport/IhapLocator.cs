@@ -67,6 +67,10 @@ namespace com.daltenor.mes.imsapi.transport
                     IList<string> discovered = await DiscoverClusterNodesAsync(configuredBase, ct).ConfigureAwait(false);
                     AddDiscoveredCandidates(candidates, configuredBase, discovered);
                 }
+                catch (OperationCanceledException) when (ct.IsCancellationRequested)
+                {
+                    throw;
+                }
                 catch (Exception ex)
                 {
                     last = ex;
@@ -99,6 +103,10 @@ namespace com.daltenor.mes.imsapi.transport
                     string resolved = await ResolveServiceFromNodeAsync(normalizedBase, ct).ConfigureAwait(false);
                     TraceLine("Resolved IMSAPI service: " + resolved);
                     return resolved;
+                }
+                catch (OperationCanceledException) when (ct.IsCancellationRequested)
+                {
+                    throw;
                 }
                 catch (Exception ex)
                 {
