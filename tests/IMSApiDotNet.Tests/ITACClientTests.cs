@@ -49,6 +49,11 @@ namespace IMSApiDotNet.Tests
                 Assert.True(client.ChangeStation("T-SESSION-2", "").Result);
                 Assert.Equal("T-SESSION-2", client.StationNumber);
                 Assert.True(client.IsLoggedIn);
+                Assert.True(client.Disconnect());
+                Assert.True(client.Connect().Result);
+                Assert.True(client.Login().Result);
+                Assert.True(client.IsReachable);
+                Assert.True(client.CheckUser("anna", "pw").Result);
                 Assert.True(client.Logout().Result);
                 Assert.False(client.IsLoggedIn);
             }

@@ -268,6 +268,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                         return new ITACRemoteCallResult(false, err);
                     }
 
+                    _IsReachable = true;
                     IsConnected = true;
                     return new ITACRemoteCallResult(true, "");
                 }
@@ -307,6 +308,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     // Dropping the session context and validation data forces the next Login to
                     // build fresh validation data from the current properties.
                     IMSApiSessionContext = null;
+                    IsLoggedIn = false;
                     SessValidateData = null;
                     _IsReachable = false;
                     OnPropertyChanged(nameof(IsReachable));
