@@ -32,14 +32,14 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
         {
             return (
                 Result.Equals(o.Result) &&
-                Message.Equals(o.Message)
+                string.Equals(Message, o.Message)
             );
         }
 
         public override int GetHashCode()
         {
             return Result.GetHashCode() ^
-                   Message.GetHashCode();
+                   (Message?.GetHashCode() ?? 0);
         }
 
         public static bool operator ==(ITACRemoteCallResult left, ITACRemoteCallResult right)
@@ -86,12 +86,12 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
             if(Object == null)
             {
                 return Result.GetHashCode() ^
-                            Message.GetHashCode();
+                            (Message?.GetHashCode() ?? 0);
             }
             else
             {
                 return Result.GetHashCode() ^
-                            Message.GetHashCode() ^
+                            (Message?.GetHashCode() ?? 0) ^
                             Object.GetHashCode();
             }
         }
