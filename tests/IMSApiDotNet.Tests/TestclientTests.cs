@@ -65,13 +65,16 @@ namespace IMSApiDotNet.Tests
         [Fact]
         public void StartsLogsInAndRunsTheCommands()
         {
-            string output = Run("session", "{session}", "locale", "de_DE", "session", "{session}", "noSuchFunction", "quit");
+            string output = Run("session", "{session}", "locale", "de_DE", "session", "{session}", "noSuchFunction",
+                "attribGetAttributeValues", "ST-1", "zero", "regLogout", "locale", "quit");
 
             Assert.Contains("10.0.0-59", output);
             Assert.Contains("new session established.", output);
             Assert.Contains("session activated", output);
             Assert.Contains(Field("locale: ", "de_DE"), output);
             Assert.Contains("Invalid method.", output);
+            Assert.Contains("Function failed: ", output);
+            Assert.Contains("\nNo active session!\n", output);
             Assert.Contains("calling imsapiShutdown()", output);
         }
 

@@ -125,6 +125,11 @@ namespace com.daltenor.mes.imsapi.client.dotnet
         {
           Console.WriteLine();
           Console.WriteLine("-----");
+          if (sessionContext == null)
+          {
+            Console.WriteLine("No active session!");
+            continue;
+          }
           Console.WriteLine("Enter locale for active session. Actual locale is: " + sessionContext.locale);
           // This assigns to the same context object that is stored in allSessions. The new locale
           // is therefore kept when the operator switches away from this session and back again.
@@ -146,7 +151,14 @@ namespace com.daltenor.mes.imsapi.client.dotnet
             Console.WriteLine("Call function: " + method.Name.Substring(5));
             // The test methods are static and take no parameters, so the call uses a null target
             // and an empty argument array.
-            method.Invoke(null, new object[0]);
+            try
+            {
+              method.Invoke(null, new object[0]);
+            }
+            catch (TargetInvocationException e)
+            {
+              Console.WriteLine("Function failed: " + e.InnerException.Message);
+            }
           }
         }
       }
