@@ -31,18 +31,18 @@ namespace com.daltenor.mes.imsapi.protocol
         public object ReadReply()
         {
             // Byte 105 opens every message, matching what IhapWriter.WriteCall emits.
-            if (ReadRawByte() != 105)
+            if (ReadRawByte() != IhapConstants.PROTOCOL_IDENTIFIER)
                 throw new IhapCommunicationException("Invalid IHAP protocol identifier.");
             int version = ReadRawByte();
-            if (version != 1 && version != 0x11)
+            if (version != (int)IhapProtocolMode.BinaryHash && version != (int)IhapProtocolMode.BinaryField)
                 throw new IhapCommunicationException("Unsupported IHAP protocol version " + version + ".");
             // The version byte doubles as the protocol mode, so it decides later whether records
             // carry a class hash or a field count.
             _mode = (IhapProtocolMode)(byte)version;
             int replyType = ReadRawByte();
-            if (replyType == 2)
+            if (replyType == IhapConstants.RPC_REPLY)
                 return ReadObject();
-            if (replyType == 3)
+            if (replyType == IhapConstants.RPC_FAULTREPLY)
             {
                 int code = ReadInt();
                 string message = ReadString();
@@ -60,14 +60,14 @@ namespace com.daltenor.mes.imsapi.protocol
         /// </summary>
         public object[] ReadCall(out string wireMethodName, out IhapProtocolMode mode)
         {
-            if (ReadRawByte() != 105)
+            if (ReadRawByte() != IhapConstants.PROTOCOL_IDENTIFIER)
                 throw new IhapCommunicationException("Invalid IHAP protocol identifier.");
             int version = ReadRawByte();
-            if (version != 1 && version != 0x11)
+            if (version != (int)IhapProtocolMode.BinaryHash && version != (int)IhapProtocolMode.BinaryField)
                 throw new IhapCommunicationException("Unsupported IHAP protocol version " + version + ".");
             _mode = mode = (IhapProtocolMode)(byte)version;
             int type = ReadRawByte();
-            if (type != 1)
+            if (type != IhapConstants.RPC_CALL)
                 throw new IhapCommunicationException("Unexpected IHAP message type " + type + ".");
             wireMethodName = ReadString();
             object[] args = new object[ReadInt()];
@@ -80,19 +80,19 @@ namespace com.daltenor.mes.imsapi.protocol
             // Type codes share one byte range with the compact int, long, string and byte-array
             // forms, so the order of these checks follows those ranges.
             int c = ReadRawByte();
-            if (c == 0) return null;
-            if (c == 1) return false;
-            if (c == 2) return true;
-            if (c == 3) return (byte)ReadRawByte();
-            if (c == 4) return (char)ReadRawUInt16();
+            if (c == IhapConstants.NULL_VALUE) return null;
+            if (c == IhapConstants.BOOL_FALSE) return false;
+            if (c == IhapConstants.BOOL_TRUE) return true;
+            if (c == IhapConstants.BYTE) return (byte)ReadRawByte();
+            if (c == IhapConstants.CHAR) return (char)ReadRawUInt16();
             if (IsIntCode(c)) return ReadIntAfterCode(c);
             if (IsLongCode(c)) return ReadLongAfterCode(c);
-            if (c == 17) return (short)ReadRawUInt16();
+            if (c == IhapConstants.SHORT) return (short)ReadRawUInt16();
             if (IsFloatCode(c)) return ReadFloatAfterCode(c);
             if (IsDoubleCode(c)) return ReadDoubleAfterCode(c);
             if (IsReferenceCode(c)) return ReadReferenceAfterCode(c);
             if (IsStringCode(c)) return ReadStringAfterCode(c);
-            if (c == 24)
+            if (c == IhapConstants.DATE)
             {
                 long millis = ReadRawInt64();
                 // Dates travel as signed milliseconds since the Unix epoch in UTC, so a value of 0
@@ -104,7 +104,7 @@ namespace com.daltenor.mes.imsapi.protocol
                 return d;
             }
             if (IsArrayCode(c)) return ReadArrayAfterCode(c);
-            if (c == 20) return ReadComplexObject();
+            if (c == IhapConstants.OBJECT) return ReadComplexObject();
             throw new IhapCommunicationException("Unsupported IHAP type code " + c + ".");
         }
 
@@ -117,13 +117,13 @@ namespace com.daltenor.mes.imsapi.protocol
         private int ReadIntAfterCode(int c)
         {
             // Single-byte ints cover -16..47 with a bias of 0x60, e.g. 0x60 is 0 and 0x50 is -16.
-            if (c >= 0x50 && c <= 0x8f) return c - 0x60;
+            if (c >= 0x50 && c <= 0x8f) return c - IhapConstants.INT_1BYTE_BASE;
             // Two-byte form: the low nibble of the code holds the top 4 of 12 signed bits, e.g.
             // 0x97 0xFF gives -1 and 0x9F 0xFF gives 2047.
-            if (c >= 0x90 && c <= 0x9f) return SignExtend(((c - 0x98) << 8) + ReadRawByte(), 12);
+            if (c >= 0x90 && c <= 0x9f) return SignExtend(((c - IhapConstants.INT_2BYTE_BASE) << 8) + ReadRawByte(), 12);
             // Three-byte form carries 20 signed bits, range -262144..262143.
-            if (c >= 0xa0 && c <= 0xa7) return SignExtend(((c - 0xa4) << 16) + (ReadRawByte() << 8) + ReadRawByte(), 20);
-            if (c == 14) return ReadRawInt32();
+            if (c >= 0xa0 && c <= 0xa7) return SignExtend(((c - IhapConstants.INT_3BYTE_BASE) << 16) + (ReadRawByte() << 8) + ReadRawByte(), 20);
+            if (c == IhapConstants.INT) return ReadRawInt32();
             throw new IhapCommunicationException("Expected int, found IHAP code " + c + ".");
         }
 
@@ -136,11 +136,11 @@ namespace com.daltenor.mes.imsapi.protocol
         private long ReadLongAfterCode(int c)
         {
             // Single-byte longs cover -8..15 with a bias of 0xb0.
-            if (c >= 0xa8 && c <= 0xbf) return c - 0xb0;
-            if (c >= 0xc0 && c <= 0xcf) return SignExtend(((c - 0xc8) << 8) + ReadRawByte(), 12);
-            if (c >= 0xd0 && c <= 0xd7) return SignExtend(((c - 0xd4) << 16) + (ReadRawByte() << 8) + ReadRawByte(), 20);
-            if (c == 15) return ReadRawInt32();
-            if (c == 16) return ReadRawInt64();
+            if (c >= 0xa8 && c <= 0xbf) return c - IhapConstants.LONG_1BYTE_BASE;
+            if (c >= 0xc0 && c <= 0xcf) return SignExtend((int)((c - IhapConstants.LONG_2BYTE_BASE) << 8) + ReadRawByte(), 12);
+            if (c >= 0xd0 && c <= 0xd7) return SignExtend((int)((c - IhapConstants.LONG_3BYTE_BASE) << 16) + (ReadRawByte() << 8) + ReadRawByte(), 20);
+            if (c == IhapConstants.LONG_4BYTE) return ReadRawInt32();
+            if (c == IhapConstants.LONG) return ReadRawInt64();
             throw new IhapCommunicationException("Expected long, found IHAP code " + c + ".");
         }
 
@@ -149,49 +149,49 @@ namespace com.daltenor.mes.imsapi.protocol
         /// becomes -1.
         /// </summary>
         private static int SignExtend(int value, int bits) { int s = 32 - bits; return (value << s) >> s; }
-        private bool IsIntCode(int c) => c == 14 || (c >= 0x50 && c <= 0xa7);
-        private bool IsLongCode(int c) => c == 15 || c == 16 || (c >= 0xa8 && c <= 0xd7);
+        private bool IsIntCode(int c) => c == IhapConstants.INT || (c >= 0x50 && c <= 0xa7);
+        private bool IsLongCode(int c) => c == IhapConstants.LONG_4BYTE || c == IhapConstants.LONG || (c >= 0xa8 && c <= 0xd7);
 
-        private bool IsFloatCode(int c) => c == 11 || c == 12 || c == 13;
+        private bool IsFloatCode(int c) => c == IhapConstants.FLOAT_1BYTE || c == IhapConstants.FLOAT_2BYTE || c == IhapConstants.FLOAT;
 
         private float ReadFloatAfterCode(int c)
         {
-            if (c == 11) return (sbyte)ReadRawByte();
-            if (c == 12) return (short)ReadRawUInt16();
+            if (c == IhapConstants.FLOAT_1BYTE) return (sbyte)ReadRawByte();
+            if (c == IhapConstants.FLOAT_2BYTE) return (short)ReadRawUInt16();
             // Four-byte floats are big-endian on the wire, hence the reversal on little-endian
             // hosts.
-            if (c == 13) { byte[] b = ReadExact(4); if (BitConverter.IsLittleEndian) Array.Reverse(b); return BitConverter.ToSingle(b, 0); }
+            if (c == IhapConstants.FLOAT) { byte[] b = ReadExact(4); if (BitConverter.IsLittleEndian) Array.Reverse(b); return BitConverter.ToSingle(b, 0); }
             throw new IhapCommunicationException("Expected float.");
         }
 
-        private bool IsDoubleCode(int c) => c >= 5 && c <= 10;
+        private bool IsDoubleCode(int c) => c >= IhapConstants.DOUBLE_0 && c <= IhapConstants.DOUBLE;
 
         private double ReadDoubleAfterCode(int c)
         {
             // Codes 5 and 6 carry no payload; 7 and 8 hold small whole numbers, 9 a float, 10 a
             // full double.
-            if (c == 5) return 0d;
-            if (c == 6) return 1d;
-            if (c == 7) return (sbyte)ReadRawByte();
-            if (c == 8) return (short)ReadRawUInt16();
-            if (c == 9) { byte[] b = ReadExact(4); if (BitConverter.IsLittleEndian) Array.Reverse(b); return BitConverter.ToSingle(b, 0); }
-            if (c == 10) { byte[] b = ReadExact(8); if (BitConverter.IsLittleEndian) Array.Reverse(b); return BitConverter.ToDouble(b, 0); }
+            if (c == IhapConstants.DOUBLE_0) return 0d;
+            if (c == IhapConstants.DOUBLE_1) return 1d;
+            if (c == IhapConstants.DOUBLE_1BYTE) return (sbyte)ReadRawByte();
+            if (c == IhapConstants.DOUBLE_2BYTE) return (short)ReadRawUInt16();
+            if (c == IhapConstants.DOUBLE_4BYTE) { byte[] b = ReadExact(4); if (BitConverter.IsLittleEndian) Array.Reverse(b); return BitConverter.ToSingle(b, 0); }
+            if (c == IhapConstants.DOUBLE) { byte[] b = ReadExact(8); if (BitConverter.IsLittleEndian) Array.Reverse(b); return BitConverter.ToDouble(b, 0); }
             throw new IhapCommunicationException("Expected double.");
         }
 
         public string ReadString() => ReadStringAfterCode(ReadRawByte());
-        private bool IsStringCode(int c) => c == 0 || c == 18 || c == 19 || (c >= 216 && c <= 255);
+        private bool IsStringCode(int c) => c == IhapConstants.NULL_VALUE || c == IhapConstants.STRING_NFINAL || c == IhapConstants.STRING_FINAL || (c >= IhapConstants.SHORT_STRING_BASE && c <= IhapConstants.SHORT_STRING_BASE + IhapConstants.SHORT_STRING_MAX);
 
         private string ReadStringAfterCode(int c)
         {
-            if (c == 0) return null;
+            if (c == IhapConstants.NULL_VALUE) return null;
             // A string field may hold a back-reference instead of inline text; codes 37 to 39
             // index the object table, 40 to 42 the string table.
-            if (c == 37 || c == 38 || c == 39)
+            if (c == IhapConstants.REF_VALUE_1BYTE || c == IhapConstants.REF_VALUE_2BYTE || c == IhapConstants.REF_VALUE_4BYTE)
             {
                 return (string)ReadReferenceAfterCode(c);
             }
-            if (c == 40 || c == 41 || c == 42)
+            if (c == IhapConstants.REF_STRING_1BYTE || c == IhapConstants.REF_STRING_2BYTE || c == IhapConstants.REF_STRING_4BYTE)
                 return (string)ReadReferenceAfterCode(c);
             StringBuilder sb = new StringBuilder();
             int current = c;
@@ -201,9 +201,9 @@ namespace com.daltenor.mes.imsapi.protocol
                 bool terminal;
                 // Lengths count code points, not bytes; 216..255 encode 0..39 inline, 19 carries a
                 // 16-bit count, and 18 marks a full 65535-point chunk that more chunks follow.
-                if (current >= 216 && current <= 255) { count = current - 216; terminal = true; }
-                else if (current == 19) { count = ReadRawUInt16(); terminal = true; }
-                else if (current == 18) { count = 0xffff; terminal = false; }
+                if (current >= IhapConstants.SHORT_STRING_BASE && current <= IhapConstants.SHORT_STRING_BASE + IhapConstants.SHORT_STRING_MAX) { count = current - IhapConstants.SHORT_STRING_BASE; terminal = true; }
+                else if (current == IhapConstants.STRING_FINAL) { count = ReadRawUInt16(); terminal = true; }
+                else if (current == IhapConstants.STRING_NFINAL) { count = IhapConstants.BLOCK_SIZE; terminal = false; }
                 else throw new IhapCommunicationException("Expected string, found IHAP code " + current + ".");
                 sb.Append(ReadUtf8CodePoints(count));
                 if (terminal) break;
@@ -234,15 +234,15 @@ namespace com.daltenor.mes.imsapi.protocol
             return sb.ToString();
         }
 
-        private bool IsReferenceCode(int c) => c >= 37 && c <= 42;
+        private bool IsReferenceCode(int c) => c >= IhapConstants.REF_VALUE_1BYTE && c <= IhapConstants.REF_STRING_4BYTE;
         private object ReadReferenceAfterCode(int c)
         {
             int n;
             // The width of the index follows the code: one byte, two bytes, or four bytes.
-            if (c == 37 || c == 40) n = ReadRawByte();
-            else if (c == 38 || c == 41) n = ReadRawUInt16();
+            if (c == IhapConstants.REF_VALUE_1BYTE || c == IhapConstants.REF_STRING_1BYTE) n = ReadRawByte();
+            else if (c == IhapConstants.REF_VALUE_2BYTE || c == IhapConstants.REF_STRING_2BYTE) n = ReadRawUInt16();
             else n = ReadRawInt32();
-            if (c >= 40)
+            if (c >= IhapConstants.REF_STRING_1BYTE)
             {
                 if (n < 0 || n >= _stringRefs.Count) throw new IhapCommunicationException("Invalid IHAP string reference.");
                 return _stringRefs[n];
@@ -251,26 +251,26 @@ namespace com.daltenor.mes.imsapi.protocol
             return _objectRefs[n];
         }
 
-        private bool IsArrayCode(int c) => (c >= 26 && c <= 36) || (c >= 64 && c <= 79);
+        private bool IsArrayCode(int c) => (c >= IhapConstants.BOOL_ARRAY && c <= IhapConstants.OBJECT_ARRAY) || (c >= IhapConstants.SHORT_BYTE_ARRAY_LENGTH_BASE && c <= IhapConstants.SHORT_BYTE_ARRAY_LENGTH_BASE + IhapConstants.SHORT_BYTE_ARRAY_MAX_LENGTH);
         private object ReadArrayAfterCode(int c)
         {
             // Byte arrays use their own chunked codes, 64..79 for 0..15 bytes inline.
-            if (c == 27 || c == 28 || c >= 64 && c <= 79)
+            if (c == IhapConstants.BYTE_ARRAY_NFINAL || c == IhapConstants.BYTE_ARRAY_FINAL || c >= IhapConstants.SHORT_BYTE_ARRAY_LENGTH_BASE && c <= IhapConstants.SHORT_BYTE_ARRAY_LENGTH_BASE + IhapConstants.SHORT_BYTE_ARRAY_MAX_LENGTH)
                 return ReadByteArrayAfterCode(c);
             // A char array travels as a string, so the string itself takes a reference slot before
             // the array does.
-            if (c == 29) { string text = ReadString(); char[] chars = text == null ? null : text.ToCharArray(); if (chars != null) _objectRefs.Add(chars); return chars; }
+            if (c == IhapConstants.CHAR_ARRAY) { string text = ReadString(); char[] chars = text == null ? null : text.ToCharArray(); if (chars != null) _objectRefs.Add(chars); return chars; }
             int length = ReadArrayLength();
             // Each typed array is registered before its elements are read, so an element can refer
             // back to the array that contains it.
-            if (c == 26) { bool[] a = new bool[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = (bool)ReadObject(); return a; }
-            if (c == 30) { double[] a = new double[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = (double)ReadObject(); return a; }
-            if (c == 31) { float[] a = new float[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = (float)ReadObject(); return a; }
-            if (c == 32) { int[] a = new int[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = Convert.ToInt32(ReadObject()); return a; }
-            if (c == 33) { long[] a = new long[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = Convert.ToInt64(ReadObject()); return a; }
-            if (c == 34) { short[] a = new short[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = Convert.ToInt16(ReadObject()); return a; }
-            if (c == 35) { string[] a = new string[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = ReadString(); return a; }
-            if (c == 36)
+            if (c == IhapConstants.BOOL_ARRAY) { bool[] a = new bool[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = (bool)ReadObject(); return a; }
+            if (c == IhapConstants.DOUBLE_ARRAY) { double[] a = new double[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = (double)ReadObject(); return a; }
+            if (c == IhapConstants.FLOAT_ARRAY) { float[] a = new float[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = (float)ReadObject(); return a; }
+            if (c == IhapConstants.INT_ARRAY) { int[] a = new int[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = Convert.ToInt32(ReadObject()); return a; }
+            if (c == IhapConstants.LONG_ARRAY) { long[] a = new long[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = Convert.ToInt64(ReadObject()); return a; }
+            if (c == IhapConstants.SHORT_ARRAY) { short[] a = new short[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = Convert.ToInt16(ReadObject()); return a; }
+            if (c == IhapConstants.STRING_ARRAY) { string[] a = new string[length]; _objectRefs.Add(a); for (int i = 0; i < length; i++) a[i] = ReadString(); return a; }
+            if (c == IhapConstants.OBJECT_ARRAY)
             {
                 // The element type comes from the array's wire name, and for names not mapped to
                 // an array type the elements are held as object.
@@ -304,9 +304,9 @@ namespace com.daltenor.mes.imsapi.protocol
                     int length; bool terminal;
                     // Same chunk scheme as strings: 27 is a full 65535-byte chunk followed by
                     // more, 28 carries a 16-bit length and ends the array.
-                    if (current >= 64 && current <= 79) { length = current - 64; terminal = true; }
-                    else if (current == 28) { length = ReadRawUInt16(); terminal = true; }
-                    else if (current == 27) { length = 0xffff; terminal = false; }
+                    if (current >= IhapConstants.SHORT_BYTE_ARRAY_LENGTH_BASE && current <= IhapConstants.SHORT_BYTE_ARRAY_LENGTH_BASE + IhapConstants.SHORT_BYTE_ARRAY_MAX_LENGTH) { length = current - IhapConstants.SHORT_BYTE_ARRAY_LENGTH_BASE; terminal = true; }
+                    else if (current == IhapConstants.BYTE_ARRAY_FINAL) { length = ReadRawUInt16(); terminal = true; }
+                    else if (current == IhapConstants.BYTE_ARRAY_NFINAL) { length = IhapConstants.BLOCK_SIZE; terminal = false; }
                     else throw new IhapCommunicationException("Invalid byte-array code.");
                     byte[] chunk = ReadExact(length); ms.Write(chunk, 0, chunk.Length);
                     if (terminal) break;

@@ -31,10 +31,10 @@ namespace com.daltenor.mes.imsapi.protocol
 
         public void WriteCall(string wireMethodName, object[] args)
         {
-            WriteRawByte(105);
+            WriteRawByte(IhapConstants.PROTOCOL_IDENTIFIER);
             WriteRawByte((byte)_mode);
             // Type byte 1 marks a call; the reader accepts 2 for a reply and 3 for a fault.
-            WriteRawByte(1);
+            WriteRawByte(IhapConstants.RPC_CALL);
             WriteString(wireMethodName);
             WriteInt(args == null ? 0 : args.Length);
             if (args != null) foreach (object a in args) WriteObject(a);
@@ -60,19 +60,19 @@ namespace com.daltenor.mes.imsapi.protocol
         {
             // Picks the smallest index width, e.g. index 300 becomes code 38 followed by 0x01
             // 0x2C.
-            if (n < 0x100) { WriteRawByte(str ? (byte)40 : (byte)37); WriteRawByte((byte)n); }
-            else if (n < 0x10000) { WriteRawByte(str ? (byte)41 : (byte)38); WriteRawUInt16((ushort)n); }
-            else { WriteRawByte(str ? (byte)42 : (byte)39); WriteRawInt32(n); }
+            if (n < 0x100) { WriteRawByte(str ? IhapConstants.REF_STRING_1BYTE : IhapConstants.REF_VALUE_1BYTE); WriteRawByte((byte)n); }
+            else if (n < 0x10000) { WriteRawByte(str ? IhapConstants.REF_STRING_2BYTE : IhapConstants.REF_VALUE_2BYTE); WriteRawUInt16((ushort)n); }
+            else { WriteRawByte(str ? IhapConstants.REF_STRING_4BYTE : IhapConstants.REF_VALUE_4BYTE); WriteRawInt32(n); }
         }
 
         public void WriteObject(object value)
         {
-            if (value == null) { WriteRawByte(0); return; }
+            if (value == null) { WriteRawByte(IhapConstants.NULL_VALUE); return; }
             // Check order matters: each CLR primitive maps to one wire code, and anything not
             // matched falls through to the record path.
-            if (value is bool) { WriteRawByte((bool)value ? (byte)2 : (byte)1); return; }
-            if (value is byte) { WriteRawByte(3); WriteRawByte((byte)value); return; }
-            if (value is char) { WriteRawByte(4); WriteRawUInt16((char)value); return; }
+            if (value is bool) { WriteRawByte((bool)value ? IhapConstants.BOOL_TRUE : IhapConstants.BOOL_FALSE); return; }
+            if (value is byte) { WriteRawByte(IhapConstants.BYTE); WriteRawByte((byte)value); return; }
+            if (value is char) { WriteRawByte(IhapConstants.CHAR); WriteRawUInt16((char)value); return; }
             if (value is int) { WriteInt((int)value); return; }
             if (value is long) { WriteLong((long)value); return; }
             if (value is short) { WriteShort((short)value); return; }
@@ -86,44 +86,44 @@ namespace com.daltenor.mes.imsapi.protocol
 
         public void WriteInt(int v)
         {
-            if (v >= -16 && v <= 47) WriteRawByte((byte)(v + 0x60));
-            else if (v >= -2048 && v <= 2047) { WriteRawByte((byte)(0x98 + (v >> 8))); WriteRawByte((byte)v); }
-            else if (v >= -262144 && v <= 262143) { WriteRawByte((byte)(0xa4 + (v >> 16))); WriteRawByte((byte)(v >> 8)); WriteRawByte((byte)v); }
-            else { WriteRawByte(14); WriteRawInt32(v); }
+            if (v >= IhapConstants.INT_1BYTE_MIN && v <= IhapConstants.INT_1BYTE_MAX) WriteRawByte((byte)(v + IhapConstants.INT_1BYTE_BASE));
+            else if (v >= IhapConstants.INT_2BYTE_MIN && v <= IhapConstants.INT_2BYTE_MAX) { WriteRawByte((byte)(IhapConstants.INT_2BYTE_BASE + (v >> 8))); WriteRawByte((byte)v); }
+            else if (v >= IhapConstants.INT_3BYTE_MIN && v <= IhapConstants.INT_3BYTE_MAX) { WriteRawByte((byte)(IhapConstants.INT_3BYTE_BASE + (v >> 16))); WriteRawByte((byte)(v >> 8)); WriteRawByte((byte)v); }
+            else { WriteRawByte(IhapConstants.INT); WriteRawInt32(v); }
         }
         public void WriteLong(long v)
         {
-            if (v >= -8 && v <= 15) WriteRawByte((byte)(v + 0xb0));
-            else if (v >= -2048 && v <= 2047) { WriteRawByte((byte)(0xc8 + (v >> 8))); WriteRawByte((byte)v); }
-            else if (v >= -262144 && v <= 262143) { WriteRawByte((byte)(0xd4 + (v >> 16))); WriteRawByte((byte)(v >> 8)); WriteRawByte((byte)v); }
-            else if (v >= int.MinValue && v <= int.MaxValue) { WriteRawByte(15); WriteRawInt32((int)v); }
-            else { WriteRawByte(16); WriteRawInt64(v); }
+            if (v >= IhapConstants.LONG_1BYTE_MIN && v <= IhapConstants.LONG_1BYTE_MAX) WriteRawByte((byte)(v + IhapConstants.LONG_1BYTE_BASE));
+            else if (v >= IhapConstants.LONG_2BYTE_MIN && v <= IhapConstants.LONG_2BYTE_MAX) { WriteRawByte((byte)(IhapConstants.LONG_2BYTE_BASE + (v >> 8))); WriteRawByte((byte)v); }
+            else if (v >= IhapConstants.LONG_3BYTE_MIN && v <= IhapConstants.LONG_3BYTE_MAX) { WriteRawByte((byte)(IhapConstants.LONG_3BYTE_BASE + (v >> 16))); WriteRawByte((byte)(v >> 8)); WriteRawByte((byte)v); }
+            else if (v >= int.MinValue && v <= int.MaxValue) { WriteRawByte(IhapConstants.LONG_4BYTE); WriteRawInt32((int)v); }
+            else { WriteRawByte(IhapConstants.LONG); WriteRawInt64(v); }
         }
-        public void WriteShort(short v) { WriteRawByte(17); WriteRawUInt16((ushort)v); }
+        public void WriteShort(short v) { WriteRawByte(IhapConstants.SHORT); WriteRawUInt16((ushort)v); }
         public void WriteFloat(float v)
         {
             // Whole values in sbyte or short range take 2 or 3 bytes; NaN, infinities and
             // fractions use all four bytes.
-            if (!float.IsNaN(v) && !float.IsInfinity(v) && v == Math.Truncate(v) && v >= -128f && v <= 127f) { WriteRawByte(11); WriteRawByte((byte)(sbyte)v); return; }
-            if (!float.IsNaN(v) && !float.IsInfinity(v) && v == Math.Truncate(v) && v >= -32768f && v <= 32767f) { WriteRawByte(12); WriteRawUInt16((ushort)(short)v); return; }
-            WriteRawByte(13); byte[] b = BitConverter.GetBytes(v); if (BitConverter.IsLittleEndian) Array.Reverse(b); _stream.Write(b, 0, b.Length);
+            if (!float.IsNaN(v) && !float.IsInfinity(v) && v == Math.Truncate(v) && v >= -128f && v <= 127f) { WriteRawByte(IhapConstants.FLOAT_1BYTE); WriteRawByte((byte)(sbyte)v); return; }
+            if (!float.IsNaN(v) && !float.IsInfinity(v) && v == Math.Truncate(v) && v >= -32768f && v <= 32767f) { WriteRawByte(IhapConstants.FLOAT_2BYTE); WriteRawUInt16((ushort)(short)v); return; }
+            WriteRawByte(IhapConstants.FLOAT); byte[] b = BitConverter.GetBytes(v); if (BitConverter.IsLittleEndian) Array.Reverse(b); _stream.Write(b, 0, b.Length);
         }
         public void WriteDouble(double v)
         {
-            if (v == 0d) { WriteRawByte(5); return; }
-            if (v == 1d) { WriteRawByte(6); return; }
-            if (!double.IsNaN(v) && !double.IsInfinity(v) && v == Math.Truncate(v) && v >= sbyte.MinValue && v <= sbyte.MaxValue) { WriteRawByte(7); WriteRawByte((byte)(sbyte)v); return; }
-            if (!double.IsNaN(v) && !double.IsInfinity(v) && v == Math.Truncate(v) && v >= short.MinValue && v <= short.MaxValue) { WriteRawByte(8); WriteRawUInt16((ushort)(short)v); return; }
+            if (v == 0d) { WriteRawByte(IhapConstants.DOUBLE_0); return; }
+            if (v == 1d) { WriteRawByte(IhapConstants.DOUBLE_1); return; }
+            if (!double.IsNaN(v) && !double.IsInfinity(v) && v == Math.Truncate(v) && v >= sbyte.MinValue && v <= sbyte.MaxValue) { WriteRawByte(IhapConstants.DOUBLE_1BYTE); WriteRawByte((byte)(sbyte)v); return; }
+            if (!double.IsNaN(v) && !double.IsInfinity(v) && v == Math.Truncate(v) && v >= short.MinValue && v <= short.MaxValue) { WriteRawByte(IhapConstants.DOUBLE_2BYTE); WriteRawUInt16((ushort)(short)v); return; }
             // A double that survives a float round trip exactly is sent in 4 bytes, e.g. 0.5, but
             // not 0.1.
             float f = (float)v;
-            if ((double)f == v) { WriteRawByte(9); byte[] b = BitConverter.GetBytes(f); if (BitConverter.IsLittleEndian) Array.Reverse(b); _stream.Write(b, 0, b.Length); return; }
-            WriteRawByte(10); byte[] d = BitConverter.GetBytes(v); if (BitConverter.IsLittleEndian) Array.Reverse(d); _stream.Write(d, 0, d.Length);
+            if ((double)f == v) { WriteRawByte(IhapConstants.DOUBLE_4BYTE); byte[] b = BitConverter.GetBytes(f); if (BitConverter.IsLittleEndian) Array.Reverse(b); _stream.Write(b, 0, b.Length); return; }
+            WriteRawByte(IhapConstants.DOUBLE); byte[] d = BitConverter.GetBytes(v); if (BitConverter.IsLittleEndian) Array.Reverse(d); _stream.Write(d, 0, d.Length);
         }
 
         public void WriteString(string s)
         {
-            if (s == null) { WriteRawByte(0); return; }
+            if (s == null) { WriteRawByte(IhapConstants.NULL_VALUE); return; }
             // Both tables get an entry for every string written inline, matching the reader, which
             // appends each decoded string to both lists and takes no slot for a reference.
             int existing;
@@ -134,17 +134,17 @@ namespace com.daltenor.mes.imsapi.protocol
             bool last;
             do
             {
-                int total = CountCodePoints(s, processed); int count = Math.Min(total, 0xffff);
+                int total = CountCodePoints(s, processed); int count = Math.Min(total, IhapConstants.BLOCK_SIZE);
                 int consumed;
                 string chunk = SubstringByCodePoints(s, processed, count, out consumed);
                 processed += consumed;
                 // Strings of more than 65535 code points go out as full 18-chunks ending with a 19
                 // or inline-length chunk.
-                last = total <= 0xffff;
+                last = total <= IhapConstants.BLOCK_SIZE;
                 // Up to 39 code points the length fits in the code itself, 216 + count.
-                if (last && count <= 39) WriteRawByte((byte)(216 + count));
-                else if (last) { WriteRawByte(19); WriteRawUInt16((ushort)count); }
-                else WriteRawByte(18);
+                if (last && count <= IhapConstants.SHORT_STRING_MAX) WriteRawByte((byte)(IhapConstants.SHORT_STRING_BASE + count));
+                else if (last) { WriteRawByte(IhapConstants.STRING_FINAL); WriteRawUInt16((ushort)count); }
+                else WriteRawByte(IhapConstants.STRING_NFINAL);
                 byte[] bytes = Encoding.UTF8.GetBytes(chunk); _stream.Write(bytes, 0, bytes.Length);
             } while (!last);
         }
@@ -176,7 +176,7 @@ namespace com.daltenor.mes.imsapi.protocol
             // Dates are boxed here, so each call boxes a new object and repeated dates are not
             // shared.
             if (WriteObjectReference(dt)) return;
-            WriteRawByte(24);
+            WriteRawByte(IhapConstants.DATE);
             // Non-UTC values, including Unspecified, are treated as local time and converted to
             // UTC.
             long millis = (long)((dt.Kind == DateTimeKind.Utc ? dt : dt.ToUniversalTime()) - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds;
@@ -199,7 +199,7 @@ namespace com.daltenor.mes.imsapi.protocol
                     WriteReference(class_ref, false);
                     return;
                 }
-                WriteRawByte(36);
+                WriteRawByte(IhapConstants.OBJECT_ARRAY);
                 WriteInt(a.Length);
                 WriteString(WireRegistry.JavaNameForType(a.GetType()));
                 // Registered after the type-name string takes its slots, the same order in which
@@ -211,15 +211,15 @@ namespace com.daltenor.mes.imsapi.protocol
             }
             // A char array is sent as a string, so the array's slot follows the slot the string
             // takes.
-            if (et == typeof(char)) { int existing; if (_objectRefs.TryGetValue(a, out existing)) { WriteReference(existing, false); return; } WriteRawByte(29); WriteString(new string((char[])a)); _objectRefs[a] = _objectRefs.Count; return; }
+            if (et == typeof(char)) { int existing; if (_objectRefs.TryGetValue(a, out existing)) { WriteReference(existing, false); return; } WriteRawByte(IhapConstants.CHAR_ARRAY); WriteString(new string((char[])a)); _objectRefs[a] = _objectRefs.Count; return; }
             if (WriteObjectReference(a)) return;
-            if (et == typeof(bool)) { WriteRawByte(26); WriteInt(a.Length); foreach (bool x in a) WriteRawByte(x ? (byte)2 : (byte)1); }
-            else if (et == typeof(double)) { WriteRawByte(30); WriteInt(a.Length); foreach (double x in a) WriteDouble(x); }
-            else if (et == typeof(float)) { WriteRawByte(31); WriteInt(a.Length); foreach (float x in a) WriteFloat(x); }
-            else if (et == typeof(int)) { WriteRawByte(32); WriteInt(a.Length); foreach (int x in a) WriteInt(x); }
-            else if (et == typeof(long)) { WriteRawByte(33); WriteInt(a.Length); foreach (long x in a) WriteLong(x); }
-            else if (et == typeof(short)) { WriteRawByte(34); WriteInt(a.Length); foreach (short x in a) WriteShort(x); }
-            else if (et == typeof(string)) { WriteRawByte(35); WriteInt(a.Length); foreach (string x in a) WriteString(x); }
+            if (et == typeof(bool)) { WriteRawByte(IhapConstants.BOOL_ARRAY); WriteInt(a.Length); foreach (bool x in a) WriteRawByte(x ? IhapConstants.BOOL_TRUE : IhapConstants.BOOL_FALSE); }
+            else if (et == typeof(double)) { WriteRawByte(IhapConstants.DOUBLE_ARRAY); WriteInt(a.Length); foreach (double x in a) WriteDouble(x); }
+            else if (et == typeof(float)) { WriteRawByte(IhapConstants.FLOAT_ARRAY); WriteInt(a.Length); foreach (float x in a) WriteFloat(x); }
+            else if (et == typeof(int)) { WriteRawByte(IhapConstants.INT_ARRAY); WriteInt(a.Length); foreach (int x in a) WriteInt(x); }
+            else if (et == typeof(long)) { WriteRawByte(IhapConstants.LONG_ARRAY); WriteInt(a.Length); foreach (long x in a) WriteLong(x); }
+            else if (et == typeof(short)) { WriteRawByte(IhapConstants.SHORT_ARRAY); WriteInt(a.Length); foreach (short x in a) WriteShort(x); }
+            else if (et == typeof(string)) { WriteRawByte(IhapConstants.STRING_ARRAY); WriteInt(a.Length); foreach (string x in a) WriteString(x); }
             else throw new InvalidOperationException("Unsupported IMSAPI array type: " + a.GetType().FullName);
         }
 
@@ -228,10 +228,10 @@ namespace com.daltenor.mes.imsapi.protocol
             if (WriteObjectReference(a)) return;
             int offset = 0;
             // Full 65535-byte chunks precede the final chunk, which may be empty.
-            while (a.Length - offset > 0xffff) { WriteRawByte(27); _stream.Write(a, offset, 0xffff); offset += 0xffff; }
+            while (a.Length - offset > IhapConstants.BLOCK_SIZE) { WriteRawByte(IhapConstants.BYTE_ARRAY_NFINAL); _stream.Write(a, offset, IhapConstants.BLOCK_SIZE); offset += IhapConstants.BLOCK_SIZE; }
             int count = a.Length - offset;
-            if (count <= 15) WriteRawByte((byte)(64 + count));
-            else { WriteRawByte(28); WriteRawUInt16((ushort)count); }
+            if (count <= IhapConstants.SHORT_BYTE_ARRAY_MAX_LENGTH) WriteRawByte((byte)(IhapConstants.SHORT_BYTE_ARRAY_LENGTH_BASE + count));
+            else { WriteRawByte(IhapConstants.BYTE_ARRAY_FINAL); WriteRawUInt16((ushort)count); }
             _stream.Write(a, offset, count);
         }
 
@@ -242,7 +242,7 @@ namespace com.daltenor.mes.imsapi.protocol
             if (_objectRefs.TryGetValue(value, out existing)) { WriteReference(existing, false); return; }
             WireTypeInfo info = WireRegistry.ForType(value.GetType());
             if (info == null) throw new InvalidOperationException("Type is not an IMSAPI wire type: " + value.GetType().FullName);
-            WriteRawByte(20);
+            WriteRawByte(IhapConstants.OBJECT);
             WriteString(info.JavaName);
             if (_mode == IhapProtocolMode.BinaryHash) WriteLong(info.ClassHash);
             // The slot is taken after the name and hash are written, and before the fields, so
