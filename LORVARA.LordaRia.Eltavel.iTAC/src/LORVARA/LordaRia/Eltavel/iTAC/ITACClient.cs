@@ -758,10 +758,9 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
             {
                 try
                 {
-                    Recipes list = new Recipes();
                     // If ToRecipes fails it returns an empty Recipes object, which serializes with
                     // all columns null, and the call still goes to the server.
-                    list = ToRecipes(recipes);
+                    Recipes list = ToRecipes(recipes);
                     string jsonStr = JsonConvert.SerializeObject(list);
                     string[] inargs = { string.Format(_ARGS_SET_RECIPE, SessValidateData.stationNumber, jsonStr) };
                     string[] outArgs = Array.Empty<string>();
@@ -799,8 +798,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
             {
                 try
                 {
-                    Recipes list = new Recipes();
-                    list = ToRecipes(recipes);
+                    Recipes list = ToRecipes(recipes);
                     string jsonStr = JsonConvert.SerializeObject(list);
                     string[] inargs = { string.Format(_ARGS_CHECK_RECIPE, SessValidateData.stationNumber, jsonStr) };
                     string[] outArgs = Array.Empty<string>();
@@ -1076,8 +1074,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     {
                         // Quantity and start date are parsed with the current culture, so the
                         // server's number and date text must match the station's culture settings.
-                        var temp = new WorkOrder(this.PartDescription[i], this.PartNumber[i], int.Parse(this.Quantity[i]), this.WorkOrderDescription[i], this.WorkOrderNumber[i], DateTime.Parse(WorkOrderStartDate[i]));
-                        res.Add(temp);
+                        res.Add(new WorkOrder(this.PartDescription[i], this.PartNumber[i], int.Parse(this.Quantity[i]), this.WorkOrderDescription[i], this.WorkOrderNumber[i], DateTime.Parse(WorkOrderStartDate[i])));
                     }
                 }
                 catch
@@ -1231,8 +1228,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     {
                         // An empty or whitespace MEASURE_NAME entry makes the Recipe constructor
                         // throw, which turns into the conversion error below.
-                        var temp = new Recipe(this.MeasureName[i], this.Nominal[i], this.Remark[i]);
-                        res.Add(temp);
+                        res.Add(new Recipe(this.MeasureName[i], this.Nominal[i], this.Remark[i]));
                     }
                 }
                 catch
@@ -1369,7 +1365,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                 {
                     for (int i = 0; i < this.CNTUsage.Length; i++)
                     {
-                        var temp = new Equipment()
+                        res.Add(new Equipment()
                         {
                             CNTUsage = this.CNTUsage[i],
                             CNTUsageTotal = this.CNTUsageTotal[i],
@@ -1378,8 +1374,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                             EquipmentState = this.EquipmentState[i],
                             EquipmentDate = this.EquipmentDate[i],
                             ExpireAfterCNTTotal = this.ExpireAfterCNTTotal[i]
-                        };
-                        res.Add(temp);
+                        });
                     }
                 }
                 catch

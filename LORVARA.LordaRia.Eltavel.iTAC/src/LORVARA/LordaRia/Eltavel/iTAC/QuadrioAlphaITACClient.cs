@@ -65,13 +65,13 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
         private ITACRemoteCallResult CheckPreProcessByEquipment(string equipmentNumber, string type = "PLASMA")
         {
             // Starts empty so the catch block returns an empty message if the call throws before
-            // @out is set.
-            string @out = "";
+            // errorMsg is set.
+            string errorMsg = "";
 
             if (IMSApiSessionContext == null)
             {
-                @out = "No active Session. Please Login.";
-                return new ITACRemoteCallResult(false, @out);
+                errorMsg = "No active Session. Please Login.";
+                return new ITACRemoteCallResult(false, errorMsg);
             }
 
             try
@@ -82,12 +82,12 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                 OnDataSent($"CALL customFunction | {inargs[0]}");
                 // Logging happens before and after the call so a request that throws still appears
                 // in the sent log.
-                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_PRE_PROCESS, inargs, ref outargs, ref @out);
+                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_PRE_PROCESS, inargs, ref outargs, ref errorMsg);
                 OnDataReceived($"CALL customFunction | {inargs[0]} result: {result}");
 
                 if (result != 0)
                 {
-                    return new ITACRemoteCallResult(false, @out);
+                    return new ITACRemoteCallResult(false, errorMsg);
                 }
                 else
                 {
@@ -97,7 +97,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
             catch (Exception ex)
             {
                 ExceptionHandler.Handle(ex);
-                return new ITACRemoteCallResult(false, @out);
+                return new ITACRemoteCallResult(false, errorMsg);
             }
 
         }
@@ -113,29 +113,29 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
 
             List<PreCheck> list = new List<PreCheck>() { new PreCheck(leadframeID, track) };
 
-            string @out = string.Empty;
+            string errorMsg = string.Empty;
 
             if (IMSApiSessionContext == null)
             {
-                @out = "No active Session. Please Login.";
-                return new ITACRemoteCallResult<bool>(false, @out, false);
+                errorMsg = "No active Session. Please Login.";
+                return new ITACRemoteCallResult<bool>(false, errorMsg, false);
             }
 
             try
             {
                 PreChecks dataToSend = ToPrechecks(list);
-                string @as = Newtonsoft.Json.JsonConvert.SerializeObject(dataToSend);
+                string strPreChecks = Newtonsoft.Json.JsonConvert.SerializeObject(dataToSend);
 
-                string[] inargs = new string[] { string.Format(_ARGS_PRE_PROCESS_CHECK_SERIAL, SessValidateData.stationNumber, @as) };
+                string[] inargs = new string[] { string.Format(_ARGS_PRE_PROCESS_CHECK_SERIAL, SessValidateData.stationNumber, strPreChecks) };
                 string[] outargs = new string[] { };
 
                 OnDataSent($"CALL customFunction | {inargs[0]}");
-                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_PRE_PROCESS, inargs, ref outargs, ref @out);
+                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_PRE_PROCESS, inargs, ref outargs, ref errorMsg);
                 OnDataReceived($"CALL customFunction | {inargs[0]} result: {result} | returned value: {RenderOutargs(outargs)}");
 
                 if (result != 0)
                 {
-                    return new ITACRemoteCallResult<bool>(false, @out, false);
+                    return new ITACRemoteCallResult<bool>(false, errorMsg, false);
                 }
                 // Exactly one output string is expected, holding the JSON reply; anything else
                 // counts as a failed call.
@@ -170,7 +170,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
             catch (Exception ex)
             {
                 ExceptionHandler.Handle(ex);
-                return new ITACRemoteCallResult<bool>(false, @out, false);
+                return new ITACRemoteCallResult<bool>(false, errorMsg, false);
             }
         }
 
@@ -188,7 +188,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
         /// </summary>
         public ITACRemoteCallResult SetPlasmaProcessOK(string leadframesID, string magazinesID, string slot, string track, bool ok)
         {
-            string @out = "";
+            string errorMsg = "";
 
             // Empty strings also throw ArgumentNullException. These throw before the session
             // check, so bad arguments surface as exceptions rather than a failed result.
@@ -199,8 +199,8 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
 
             if (IMSApiSessionContext == null)
             {
-                @out = "No active Session. Please Login.";
-                return new ITACRemoteCallResult(false, @out);
+                errorMsg = "No active Session. Please Login.";
+                return new ITACRemoteCallResult(false, errorMsg);
             }
 
             try
@@ -218,12 +218,12 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                 string[] outargs = new string[] { };
 
                 OnDataSent($"CALL customFunction | {inargs[0]}");
-                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_POST_PROCESS, inargs, ref outargs, ref @out);
+                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_POST_PROCESS, inargs, ref outargs, ref errorMsg);
                 OnDataReceived($"CALL customFunction | {inargs[0]} result: {result}");
 
                 if (result != 0)
                 {
-                    return new ITACRemoteCallResult(false, @out);
+                    return new ITACRemoteCallResult(false, errorMsg);
                 }
 
                 return new ITACRemoteCallResult(true, "");
@@ -231,7 +231,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
             catch (Exception ex)
             {
                 ExceptionHandler.Handle(ex);
-                return new ITACRemoteCallResult(false, @out);
+                return new ITACRemoteCallResult(false, errorMsg);
             }
         }
 
@@ -249,7 +249,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
         /// </summary>
         public ITACRemoteCallResult SetPlasmaProcessResult(string leadframesID, string magazinesID, string slot, string track, bool ok, MeasureResult measureResult)
         {
-            string @out = "";
+            string errorMsg = "";
 
             if (string.IsNullOrEmpty(leadframesID)) throw new ArgumentNullException(nameof(leadframesID));
             if (string.IsNullOrEmpty(magazinesID)) throw new ArgumentNullException(nameof(magazinesID));
@@ -261,16 +261,16 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
 
             if (IMSApiSessionContext == null)
             {
-                @out = "No active Session. Please Login.";
-                return new ITACRemoteCallResult(false, @out);
+                errorMsg = "No active Session. Please Login.";
+                return new ITACRemoteCallResult(false, errorMsg);
             }
 
             try
             {
-                MeasureResult MeasureResult_TRACK = new MeasureResult("TRACK", track, "-1", "-1", "-1", "-1", "", "", "N");
+                MeasureResult trackResult = new MeasureResult("TRACK", track, "-1", "-1", "-1", "-1", "", "", "N");
 
                 List<MeasureResult> list = new List<MeasureResult>();
-                list.Add(MeasureResult_TRACK);
+                list.Add(trackResult);
                 list.Add(measureResult);
                 MeasureResults results = ToMeasureResults(list);
                 string measureResultsJSON = Newtonsoft.Json.JsonConvert.SerializeObject(results);
@@ -279,12 +279,12 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                 string[] outargs = new string[] { };
 
                 OnDataSent($"CALL customFunction | {inargs[0]}");
-                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_POST_PROCESS, inargs, ref outargs, ref @out);
+                var result = imsapi.customFunction(IMSApiSessionContext, _FUNCTIONNAME_POST_PROCESS, inargs, ref outargs, ref errorMsg);
                 OnDataReceived($"CALL customFunction | {inargs[0]} result: {result}");
 
                 if (result != 0)
                 {
-                    return new ITACRemoteCallResult(false, @out);
+                    return new ITACRemoteCallResult(false, errorMsg);
                 }
 
                 return new ITACRemoteCallResult(true, "");
@@ -292,7 +292,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
             catch (Exception ex)
             {
                 ExceptionHandler.Handle(ex);
-                return new ITACRemoteCallResult(false, @out);
+                return new ITACRemoteCallResult(false, errorMsg);
             }
         }
 
@@ -317,16 +317,16 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
             try
             {
                 PreChecks preChecks = new PreChecks();
-                var @as = new string[list.Count];
-                var @track = new string[list.Count];
+                var serialNumbers = new string[list.Count];
+                var tracks = new string[list.Count];
                 for (int i = 0; i < list.Count; i++)
                 {
-                    @as[i] = list[i].SerialNumber;
-                    @track[i] = list[i].Track;
+                    serialNumbers[i] = list[i].SerialNumber;
+                    tracks[i] = list[i].Track;
                 }
 
-                preChecks.SerialNumber = @as;
-                preChecks.Track = @track;
+                preChecks.SerialNumber = serialNumbers;
+                preChecks.Track = tracks;
                 return preChecks;
             }
             catch (Exception ex)
@@ -394,8 +394,7 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     {
                         if (int.TryParse(Track[i], out int resultInt))
                         {
-                            PreCheck data = new PreCheck(SerialNumber[i], resultInt);
-                            retVal.Add(data);
+                            retVal.Add(new PreCheck(SerialNumber[i], resultInt));
                         }
                     }
                 }
@@ -519,15 +518,14 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
                     // exception.
                     for (int i = 0; i < SerialNumberRef.Length; i++)
                     {
-                        PreCheckResult data = new PreCheckResult()
+                        retVal.Add(new PreCheckResult()
                         {
                             SerialNumberRef = SerialNumberRef[i],
                             SerialNumber = SerialNumber[i],
                             SerialNumberPos = SerialNumberPos[i],
                             SerialNumberState = SerialNumberState[i],
                             Equipment = eqps[0]
-                        };
-                        retVal.Add(data);
+                        });
                     }
 
                 }
