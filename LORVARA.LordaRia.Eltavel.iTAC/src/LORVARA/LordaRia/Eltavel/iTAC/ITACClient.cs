@@ -233,11 +233,11 @@ namespace LORVARA.LordaRia.Eltavel.iTAC
 
         /// <inheritdoc/>
         protected virtual void OnDataSent(string data) => Task.Run(() =>
-                DataSent?.Invoke(this, new CommunicationDataEventArgs(CommunicationAction.Send, data, data != null ? System.Text.Encoding.GetEncoding(20127).GetBytes(data) : Array.Empty<byte>()))
+                DataSent?.Invoke(this, new CommunicationDataEventArgs(CommunicationAction.Send, data, data != null ? System.Text.Encoding.ASCII.GetBytes(data) : Array.Empty<byte>()))
             );
         /// <inheritdoc/>
         protected virtual void OnDataReceived(string data) => Task.Run(() =>
-                DataReceived?.Invoke(this, new CommunicationDataEventArgs(CommunicationAction.Received, data, data != null ? System.Text.Encoding.GetEncoding(20127).GetBytes(data) : Array.Empty<byte>()))
+                DataReceived?.Invoke(this, new CommunicationDataEventArgs(CommunicationAction.Received, data, data != null ? System.Text.Encoding.ASCII.GetBytes(data) : Array.Empty<byte>()))
             );
         #endregion
 
