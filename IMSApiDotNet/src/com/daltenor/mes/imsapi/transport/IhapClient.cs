@@ -158,7 +158,8 @@ namespace com.daltenor.mes.imsapi.transport
                     }
 
                     // Clearing the cached URL, if it still holds the failed one, forces the next
-                    // attempt to resolve again, skipping every base recorded in failedBases during this call.
+                    // attempt to resolve again, skipping every base recorded in failedBases during
+                    // this call.
                     Interlocked.CompareExchange(ref _serviceUrl, null, url);
 
                     if (!_options.EnableFailover || attempt + 1 >= attempts)
